@@ -1,0 +1,71 @@
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using static System.Windows.Forms.ListBox;
+
+namespace bookMark {
+    public partial class Form1 : Form {
+
+        /// <summary>
+        /// Paints the background preview strip with a horizontal gradient between the two colour
+        /// panels' back colours, left colour first.
+        /// </summary>
+        private void GradetionPanelDraw() {
+
+            // The bitmap matches the picture box size, so the strip fills it without scaling;
+            // width and height must be above zero or Bitmap throws.
+            Bitmap bmp = new Bitmap(gradetionpictureBox.Width, gradetionpictureBox.Height);
+            Graphics g = Graphics.FromImage(bmp);
+
+            // The brush spans this same rectangle, so the first colour sits at the left edge and
+            // the second at the right.
+            RectangleF rect = new RectangleF(0, 0, gradetionpictureBox.Width, gradetionpictureBox.Height);
+
+            // LinearGradientBrushを使用して、
+            // 線形グラデーションを指定
+            System.Drawing.Drawing2D.LinearGradientBrush
+                gb = new System.Drawing.Drawing2D.LinearGradientBrush(
+                    rect,
+                    gradetionColor1Panel.BackColor,
+                    gradetionColor2Panel.BackColor,
+                    System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
+
+            // 四角を描く
+            g.FillRectangle(gb, rect);
+
+            // PictureBoxに表示する
+            gradetionpictureBox.Image = bmp;
+
+            // リソースを解放する
+            g.Dispose();
+        }
+        /// <summary>
+        /// Same drawing as the background strip, but for the lettering colours.
+        /// </summary>
+        private void StrGradetionPanelDraw() {
+
+            Bitmap bmp = new Bitmap(strGradetionPictureBox.Width, strGradetionPictureBox.Height);
+            Graphics g = Graphics.FromImage(bmp);
+
+            RectangleF rect = new RectangleF(0, 0, strGradetionPictureBox.Width, strGradetionPictureBox.Height);
+
+            // LinearGradientBrushを使用して、
+            // 線形グラデーションを指定
+            System.Drawing.Drawing2D.LinearGradientBrush
+                gb = new System.Drawing.Drawing2D.LinearGradientBrush(
+                    rect,
+                    strGradetionColor1Panel.BackColor,
+                    strGradetionColor2Panel.BackColor,
+                    System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
+
+            // 四角を描く
+            g.FillRectangle(gb, rect);
+
+            // PictureBoxに表示する
+            strGradetionPictureBox.Image = bmp;
+
+            // リソースを解放する
+            g.Dispose();
+        }
+    }
+}
