@@ -542,5 +542,31 @@ namespace bookMark {
 
             g.Dispose();
         }
+        /// <summary>
+        /// しおり全体のデータ(markData)を、それを表示するコントロールに反映します。
+        /// pattSizeBar には触れず、DrawMark も面の読込も呼びません。
+        /// </summary>
+        public void ObjectFromSioriData() {
+            colorPanel.BackColor = Color.FromArgb(markData.colorPanel_R, markData.colorPanel_G, markData.colorPanel_B);
+            redNumericUpDown.Value = markData.colorPanel_R;
+            greenNumericUpDown.Value = markData.colorPanel_G;
+            blueNumericUpDown.Value = markData.colorPanel_B;
+            lineColorPanel.BackColor = Color.FromArgb(markData.lineColorPanel_R, markData.lineColorPanel_G, markData.lineColorPanel_B);
+            bendColorPanel.BackColor = Color.FromArgb(markData.bendLineColorPanel_R, markData.bendLineColorPanel_G, markData.bendLineColorPanel_B);
+            patternColor1Panel.BackColor = Color.FromArgb(markData.patternColor1Panel_R, markData.patternColor1Panel_G, markData.patternColor1Panel_B);
+            patternColor2Panel.BackColor = Color.FromArgb(markData.patternColor2Panel_R, markData.patternColor2Panel_G, markData.patternColor2Panel_B);
+            gradetionColor1Panel.BackColor = Color.FromArgb(markData.gradeColor1Panel_R, markData.gradeColor1Panel_G, markData.gradeColor1Panel_B);
+            gradetionColor2Panel.BackColor = Color.FromArgb(markData.gradeColor2Panel_R, markData.gradeColor2Panel_G, markData.gradeColor2Panel_B);
+            GradetionPanelDraw();
+            // patternNo 0～99 はリスト1、100～199 はリスト2、200～299 はリスト3（imagePatList の 0～33、34～67、68～80）
+            PatternChange(markData.patternNo < 100 ? markData.patternNo : markData.patternNo < 200 ? markData.patternNo - 100 + 34 : markData.patternNo - 200 + 68);
+            widthNumeric.Value = (decimal)markData.width;
+            heightNumeric.Value = (decimal)markData.height;
+            gradetionDirectionComboBox.SelectedIndex = markData.gradeDirection;
+            rotateUpDown.Value = (decimal)-markData.pattRotate;
+            paintCheckBox.Checked = markData.paintEnabled;
+            patternCheckBox.Checked = markData.patternEnabled;
+            gradetionCheckBox.Checked = markData.gradeEnabled;
+        }
     }
 }

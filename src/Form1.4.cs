@@ -1670,8 +1670,9 @@ namespace bookMark
             Graphics draw = Graphics.FromImage(printBitmap);
             draw.PageUnit = GraphicsUnit.Millimeter; //座標系をmmに変更
             draw.PageScale = 1f;
-            // draw uses millimetre units too, so printX and printY are taken as millimetres.
-            draw.DrawImage(ee, printX, printY);
+            // draw uses millimetre units too, so printX and printY are taken as millimetres. The
+            // size is given in millimetres as well, since Mono's GDI+ would take the pixel count.
+            draw.DrawImage(ee, printX, printY, ee.Width * 25.4f / ee.HorizontalResolution, ee.Height * 25.4f / ee.VerticalResolution);
             drawShowBox.Image = printBitmap;
             // Page margins are measured in hundredths of an inch. Because g is tied to the 100 dpi
             // bitmap, printX * 100 / 25.4 converts mm to those units, so 10 mm becomes 39. The
