@@ -64,10 +64,10 @@ namespace bookMark
                     framerWidth = leftAreaData.RU.X - leftAreaData.LU.X - 5;
                     widthNumericUpDown.Value = (decimal)framerWidth;
                 }
-                else if (framerHeight > (leftAreaData.LD.Y - leftAreaData.LU.Y - 2.5f + leftAreaData.framePointF.Y))
+                else if (framerHeight > (leftAreaData.LD.Y - leftAreaData.LU.Y - 2.5f - leftAreaData.framePointF.Y))
                 {
-                    // The test adds framePointF.Y but the clamp subtracts it, so the capped height
-                    // is smaller than the limit that triggered it by twice the start offset.
+                    // The frame may reach down to 2.5 above the bottom edge, counted from its start
+                    // offset.
                     framerHeight = (leftAreaData.LD.Y - leftAreaData.LU.Y - 2.5f - leftAreaData.framePointF.Y);
                     heightNumericUpDown.Value = (decimal)framerHeight;
                 }
@@ -111,8 +111,7 @@ namespace bookMark
                 }
 
                 // CloseFigure runs after the path has already been filled and drawn, so it has no
-                // effect on this face; the same path object is reused for the right face, whose
-                // arcs are appended as a new figure.
+                // effect on this face; the path is emptied before the right face uses it.
                 gp.CloseFigure();
 
                 // With no ruled lines set, only the frame is drawn.
@@ -225,6 +224,7 @@ namespace bookMark
                 }
                 else
                 {
+                    gp.Reset();
                     gp.AddArc(leftUpPointF.X, leftUpPointF.Y, (framerRadius) * 2, (framerRadius) * 2, 180, 90);
                     gp.AddArc(rightUpPointF.X - (framerRadius) * 2, rightUpPointF.Y, (framerRadius) * 2, (framerRadius) * 2, 270, 90);
                     gp.AddArc(rightDownPointF.X - (framerRadius) * 2, rightDownPointF.Y - (framerRadius) * 2, (framerRadius) * 2, (framerRadius) * 2, 0, 90);
@@ -327,8 +327,16 @@ namespace bookMark
                 return;
             }
 
-            // Unchecking only disables the controls; the frameEnabled flag of the current face is
-            // not cleared here.
+            // Unchecking clears the frameEnabled flag of the current face and disables the controls.
+            if (faceCombo.SelectedIndex == 1)
+            {
+                leftAreaData.frameEnabled = false;
+            }
+
+            if (faceCombo.SelectedIndex == 2)
+            {
+                rightAreaData.frameEnabled = false;
+            }
             FrameReset();
         }
 
@@ -471,7 +479,7 @@ namespace bookMark
         {
             //罫線の色選択と色データ保存
 
-            colorDialog.Color = lineColorPanel.BackColor;
+            colorDialog.Color = keiColorPanel.BackColor;
 
             //「OK」ボタンがクリックされたとき、選択された色を表示する
             DialogResult dr = colorDialog.ShowDialog();

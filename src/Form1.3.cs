@@ -97,14 +97,7 @@ namespace bookMark {
             // fields. Both branches write the same controls.
             if (strComboBox.SelectedIndex == 1)
             {
-                if (allAreaData.StrEnabled)
-                {
-                    strDeleteCheckBox.Checked = false;
-                }
-                else
-                {
-                    strDeleteCheckBox.Checked = true;
-                }
+                bool strEnabled = allAreaData.StrEnabled;
                 fontNameBox.Text = allAreaData.StrFont.Name;
                 // fontStyle is read but never used afterwards.
                 FontStyle fontStyle = allAreaData.StrFont.Style;
@@ -119,6 +112,8 @@ namespace bookMark {
                 strColorPanel.BackColor = textBox.ForeColor;
                 fontDialog.Color = textBox.ForeColor;
                 textBox.Text = allAreaData.Str;
+                // 削除チェックは文字列の後に設定する（文字列の変更で削除チェックが外れるため）
+                strDeleteCheckBox.Checked = !strEnabled;
 
                 // The position and rotation buttons take the face as an argument, because the same
                 // button sets serve the whole sheet and both faces.
@@ -149,14 +144,7 @@ namespace bookMark {
             }
             else
             {
-                if (allAreaData.TstrEnabled)
-                {
-                    strDeleteCheckBox.Checked = false;
-                }
-                else
-                {
-                    strDeleteCheckBox.Checked = true;
-                }
+                bool strEnabled = allAreaData.TstrEnabled;
                 fontNameBox.Text = allAreaData.TStrFont.Name;
                 FontStyle fontStyle = allAreaData.TStrFont.Style;
                 fontSizeBox.Text = allAreaData.TStrFont.Size.ToString();
@@ -166,6 +154,8 @@ namespace bookMark {
                 strColorPanel.BackColor = textBox.ForeColor;
                 fontDialog.Color = textBox.ForeColor;
                 textBox.Text = allAreaData.TStr;
+                // 削除チェックは文字列の後に設定する（文字列の変更で削除チェックが外れるため）
+                strDeleteCheckBox.Checked = !strEnabled;
 
                 StrPositionButtonSet(allAreaData.TStrPosition, Face.All);
                 StrRotateButtonSet(allAreaData.TStrRotate, Face.All);
@@ -288,14 +278,7 @@ namespace bookMark {
             // anything else loads the TStr fields.
             if (strComboBox.SelectedIndex == 1)
             {
-                if (leftAreaData.StrEnabled)
-                {
-                    strDeleteCheckBox.Checked = false;
-                }
-                else
-                {
-                    strDeleteCheckBox.Checked = true;
-                }
+                bool strEnabled = leftAreaData.StrEnabled;
                 fontNameBox.Text = leftAreaData.StrFont.Name;
                 FontStyle fontStyle = leftAreaData.StrFont.Style;
                 fontSizeBox.Text = leftAreaData.StrFont.Size.ToString();
@@ -305,6 +288,8 @@ namespace bookMark {
                 strColorPanel.BackColor = textBox.ForeColor;
                 fontDialog.Color = textBox.ForeColor;
                 textBox.Text = leftAreaData.Str;
+                // 削除チェックは文字列の後に設定する（文字列の変更で削除チェックが外れるため）
+                strDeleteCheckBox.Checked = !strEnabled;
 
                 StrPositionButtonSet(leftAreaData.StrPosition, Face.Left);
                 StrRotateButtonSet(leftAreaData.StrRotate, Face.Left);
@@ -326,14 +311,7 @@ namespace bookMark {
             }
             else
             {
-                if (leftAreaData.TstrEnabled)
-                {
-                    strDeleteCheckBox.Checked = false;
-                }
-                else
-                {
-                    strDeleteCheckBox.Checked = true;
-                }
+                bool strEnabled = leftAreaData.TstrEnabled;
                 fontNameBox.Text = leftAreaData.TStrFont.Name;
                 FontStyle fontStyle = leftAreaData.TStrFont.Style;
                 fontSizeBox.Text = leftAreaData.TStrFont.Size.ToString();
@@ -343,6 +321,8 @@ namespace bookMark {
                 strColorPanel.BackColor = textBox.ForeColor;
                 fontDialog.Color = textBox.ForeColor;
                 textBox.Text = leftAreaData.TStr;
+                // 削除チェックは文字列の後に設定する（文字列の変更で削除チェックが外れるため）
+                strDeleteCheckBox.Checked = !strEnabled;
 
                 StrPositionButtonSet(leftAreaData.TStrPosition, Face.Left);
                 StrRotateButtonSet(leftAreaData.TStrRotate, Face.Left);
@@ -454,14 +434,7 @@ namespace bookMark {
             }
             if (strComboBox.SelectedIndex == 1)
             {
-                if (rightAreaData.StrEnabled)
-                {
-                    strDeleteCheckBox.Checked = false;
-                }
-                else
-                {
-                    strDeleteCheckBox.Checked = true;
-                }
+                bool strEnabled = rightAreaData.StrEnabled;
                 fontNameBox.Text = rightAreaData.StrFont.Name;
                 FontStyle fontStyle = rightAreaData.StrFont.Style;
                 fontSizeBox.Text = rightAreaData.StrFont.Size.ToString();
@@ -471,6 +444,8 @@ namespace bookMark {
                 strColorPanel.BackColor = textBox.ForeColor;
                 fontDialog.Color = textBox.ForeColor;
                 textBox.Text = rightAreaData.Str;
+                // 削除チェックは文字列の後に設定する（文字列の変更で削除チェックが外れるため）
+                strDeleteCheckBox.Checked = !strEnabled;
 
                 StrPositionButtonSet(rightAreaData.StrPosition, Face.Right);
                 StrRotateButtonSet(rightAreaData.StrRotate, Face.Right);
@@ -492,14 +467,7 @@ namespace bookMark {
             }
             else
             {
-                if (rightAreaData.TstrEnabled)
-                {
-                    strDeleteCheckBox.Checked = false;
-                }
-                else
-                {
-                    strDeleteCheckBox.Checked = true;
-                }
+                bool strEnabled = rightAreaData.TstrEnabled;
                 fontNameBox.Text = rightAreaData.TStrFont.Name;
                 FontStyle fontStyle = rightAreaData.TStrFont.Style;
                 fontSizeBox.Text = rightAreaData.TStrFont.Size.ToString();
@@ -509,6 +477,8 @@ namespace bookMark {
                 strColorPanel.BackColor = textBox.ForeColor;
                 fontDialog.Color = textBox.ForeColor;
                 textBox.Text = rightAreaData.TStr;
+                // 削除チェックは文字列の後に設定する（文字列の変更で削除チェックが外れるため）
+                strDeleteCheckBox.Checked = !strEnabled;
 
                 StrPositionButtonSet(rightAreaData.TStrPosition, Face.Right);
                 StrRotateButtonSet(rightAreaData.TStrRotate, Face.Right);

@@ -371,10 +371,10 @@ namespace bookMark
                     {
                         switch (allAreaData.PicPosition)
                         {
-                            case 1:
+                            case 2:
                                 // In this rotation the anchors are mirrored. Horizontal slack is
-                                // taken inward from the right edge and vertical slack downward
-                                // from RU.
+                                // taken inward from the right edge and, for the bottom, vertical
+                                // slack downward from RU.
                                 rotatePoints = new PointF[]{
                                                         new PointF(allAreaData.RU.X - (imgArea.Width - imgSize.Height) / 2, allAreaData.RU.Y + (imgArea.Height - imgSize.Width)),
                                                         new PointF(allAreaData.RD.X - (imgArea.Width - imgSize.Height) / 2, allAreaData.RD.Y ),
@@ -390,7 +390,7 @@ namespace bookMark
                                 };
                                 break;
 
-                            case 2:
+                            case 1:
                                 rotatePoints = new PointF[]{
                                                         new PointF(allAreaData.RU.X - (imgArea.Width - imgSize.Height) / 2, allAreaData.RU.Y ),
                                                         new PointF(allAreaData.RD.X - (imgArea.Width - imgSize.Height) / 2, allAreaData.RD.Y - (imgArea.Height - imgSize.Width)),
@@ -612,7 +612,7 @@ namespace bookMark
                     {
                         switch (leftAreaData.PicPosition)
                         {
-                            case 1:
+                            case 2:
                                 rotatePoints = new PointF[]{
                                                         new PointF(leftAreaData.RU.X - (imgArea.Width - imgSize.Height) / 2, leftAreaData.RU.Y + (imgArea.Height - imgSize.Width)),
                                                         new PointF(leftAreaData.RD.X - (imgArea.Width - imgSize.Height) / 2, leftAreaData.RD.Y ),
@@ -628,7 +628,7 @@ namespace bookMark
                                 };
                                 break;
 
-                            case 2:
+                            case 1:
                                 rotatePoints = new PointF[]{
                                                         new PointF(leftAreaData.RU.X - (imgArea.Width - imgSize.Height) / 2, leftAreaData.RU.Y ),
                                                         new PointF(leftAreaData.RD.X - (imgArea.Width - imgSize.Height) / 2, leftAreaData.RD.Y - (imgArea.Height - imgSize.Width)),
@@ -848,7 +848,7 @@ namespace bookMark
                     {
                         switch (rightAreaData.PicPosition)
                         {
-                            case 1:
+                            case 2:
                                 rotatePoints = new PointF[]{
                                                         new PointF(rightAreaData.RU.X - (imgArea.Width - imgSize.Height) / 2, rightAreaData.RU.Y + (imgArea.Height - imgSize.Width)),
                                                         new PointF(rightAreaData.RD.X - (imgArea.Width - imgSize.Height) / 2, rightAreaData.RD.Y ),
@@ -864,7 +864,7 @@ namespace bookMark
                                 };
                                 break;
 
-                            case 2:
+                            case 1:
                                 rotatePoints = new PointF[]{
                                                         new PointF(rightAreaData.RU.X - (imgArea.Width - imgSize.Height) / 2, rightAreaData.RU.Y ),
                                                         new PointF(rightAreaData.RD.X - (imgArea.Width - imgSize.Height) / 2, rightAreaData.RD.Y - (imgArea.Height - imgSize.Width)),
@@ -1290,6 +1290,7 @@ namespace bookMark
                         {
                             g.DrawString(valueData.TStr, valueData.TStrFont, tFb, pointD.X - 0.3f, pointD.Y, format); //縁取り処理
                             g.DrawString(valueData.TStr, valueData.TStrFont, tFb, pointD.X, pointD.Y - 0.3f, format);
+                            g.DrawString(valueData.TStr, valueData.TStrFont, tFb, pointD.X + 0.3f, pointD.Y, format);
                             g.DrawString(valueData.TStr, valueData.TStrFont, tFb, pointD.X, pointD.Y + 0.3f, format);
                             g.DrawString(valueData.TStr, valueData.TStrFont, tFb, pointD.X + 0.3f, pointD.Y + 0.3f, format);
                             g.DrawString(valueData.TStr, valueData.TStrFont, tFb, pointD.X - 0.3f, pointD.Y - 0.3f, format);

@@ -299,6 +299,7 @@ namespace bookMark
                             g.ScaleTransform(reSize, reSize);
 
                         }
+                        else
                         g = Graphics.FromImage(bm1);
                         // Drawing order gives the layering: the shadow first, then the outline,
                         // then the fill, with each later layer covering the earlier ones.

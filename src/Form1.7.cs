@@ -461,7 +461,7 @@ namespace bookMark
 
                     // Setting ImageIndex again and then calling Refresh makes the list redraw the
                     // replaced image in slot 80.
-                    patternListBox3.Items[12].ImageIndex = 12;
+                    patternListBox3.Items[12].ImageIndex = 80;
                     patternListBox3.Refresh();
                     patternListBox3.Items[12].Selected = true;
                     markData.patternNo = 212;

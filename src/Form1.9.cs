@@ -57,8 +57,8 @@ namespace bookMark
 					// patternNo encodes the list it came from. Values 0-99 index list 1, 100-199
 					// list 2 and 200-299 list 3, as set by the pattern list Click handlers.
 					this.markData.patternNo = binaryReader.ReadInt32();
-					this.markData.pattSize = binaryReader.ReadInt32();
-					this.markData.pattRotate = binaryReader.ReadInt32();
+					this.markData.pattSize = binaryReader.ReadSingle();
+					this.markData.pattRotate = binaryReader.ReadSingle();
 					// BinaryReader.ReadString expects a 7-bit length prefix, so this only works on
 					// files written with BinaryWriter.Write(string).
 					this.markData.patFileName = binaryReader.ReadString();
@@ -169,9 +169,7 @@ namespace bookMark
 						this.valueData.StrRotate = binaryReader.ReadInt32();
 						// Each later test overrides the earlier ones, so the last matching test
 						// wins. For example, bold and italic with underline matches the bold,
-						// italic and underline branch last. Bold, strikeout and underline together
-						// without italic matches no three-flag branch, so it ends at
-						// Underline|Strikeout and loses Bold.
+						// italic and underline branch last.
 						try
 						{
 							this.valueData.TStrFont = new System.Drawing.Font(familyName, emSize);
@@ -222,6 +220,10 @@ namespace bookMark
 							if (flag && flag2 && flag4)
 							{
 								this.valueData.TStrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Underline);
+							}
+							if (flag && flag3 && flag4)
+							{
+								this.valueData.TStrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Strikeout);
 							}
 							if (flag2 && flag3 && flag4)
 							{
@@ -292,6 +294,10 @@ namespace bookMark
 							if (flag5 && flag6 && flag8)
 							{
 								this.valueData.StrFont = new System.Drawing.Font(familyName2, emSize2, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Underline);
+							}
+							if (flag5 && flag7 && flag8)
+							{
+								this.valueData.StrFont = new System.Drawing.Font(familyName2, emSize2, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Strikeout);
 							}
 							if (flag6 && flag7 && flag8)
 							{
@@ -381,7 +387,7 @@ namespace bookMark
 					try
 					{
 						System.Drawing.Bitmap image = new System.Drawing.Bitmap(this.allAreaData.PicFileName);
-						this.FRpictureBox.Image = image;
+						this.leftPictureBox.Image = image;
 					}
 					catch (System.Exception)
 					{
@@ -394,7 +400,7 @@ namespace bookMark
 					try
 					{
 						System.Drawing.Bitmap image2 = new System.Drawing.Bitmap(this.leftAreaData.PicFileName);
-						this.LRpictureBox.Image = image2;
+						this.rightPictureBox.Image = image2;
 					}
 					catch (System.Exception)
 					{
@@ -402,14 +408,14 @@ namespace bookMark
 						this.leftAreaData.PicEnabled = false;
 					}
 				}
-				// The right face shares LRpictureBox with the left face, using its BackgroundImage
-				// slot instead of Image.
+				// The right face shares rightPictureBox with the left face, using its
+				// BackgroundImage slot instead of Image, as DrawMark reads it.
 				if (this.rightAreaData.PicEnabled)
 				{
 					try
 					{
 						System.Drawing.Bitmap backgroundImage = new System.Drawing.Bitmap(this.rightAreaData.PicFileName);
-						this.LRpictureBox.BackgroundImage = backgroundImage;
+						this.rightPictureBox.BackgroundImage = backgroundImage;
 					}
 					catch (System.Exception)
 					{
@@ -424,7 +430,7 @@ namespace bookMark
 					if (this.markData.patFileName.Length > 3)
 					{
 						System.Drawing.Bitmap backgroundImage2 = new System.Drawing.Bitmap(this.markData.patFileName);
-						this.strImgBox.BackgroundImage = backgroundImage2;
+						this.imagePatList.Images[80] = backgroundImage2;
 					}
 				}
 				catch (System.Exception)
@@ -438,6 +444,7 @@ namespace bookMark
 				// Maximum range. Nothing here catches that.
 				this.widthNumeric.Value = (int)this.markData.width;
 				this.heightNumeric.Value = (int)this.markData.height;
+				this.TrackBarFromPattSize(this.markData.pattSize);
 				this.pictureImgBox.BackColor = this.colorPanel.BackColor;
 				this.strImgBox.BackColor = this.colorPanel.BackColor;
 				this.paintCheckBox.Checked = this.markData.paintEnabled;
@@ -834,9 +841,6 @@ namespace bookMark
 			this.markData.gradeColor2Panel_R = this.gradetionColor2Panel.BackColor.R;
 			this.markData.gradeColor2Panel_G = this.gradetionColor2Panel.BackColor.G;
 			this.markData.gradeColor2Panel_B = this.gradetionColor2Panel.BackColor.B;
-			// InitializeObject runs before the preview gradient is painted, so the swatch reflects
-			// the swapped colours after any reset it makes.
-			this.InitializeObject();
 			System.Drawing.Bitmap image = new System.Drawing.Bitmap(this.pictureImgBox.Width, this.pictureImgBox.Height);
 			System.Drawing.RectangleF rect = new System.Drawing.RectangleF(0f, 0f, (float)this.pictureImgBox.Width, (float)this.pictureImgBox.Height);
 			System.Drawing.Drawing2D.LinearGradientMode mode = this.GradeModeFromNumber(this.markData.gradeDirection);
