@@ -18,9 +18,15 @@ if ! running; then
     cupsd
     for i in $(seq 1 30); do running && break; sleep 1; done
 fi
-# cups-pdf のキュー PDF を既定のプリンターにする
+# cups-pdf のキュー PDF を既定のプリンターにする。しおりの用紙「はがき」（100 x 148 mm）を加えた PPD を使う
 if ! lpstat -p PDF >/dev/null 2>&1; then
-    ppd=$(ls /usr/share/ppd/cups-pdf/*.ppd | head -n 1)
+    ppd=$(mktemp --suffix=.ppd)
+    sed -E 's#^\*(PageSize|PageRegion) A4/A4: .*#&\n*\1 Hagaki/はがき: "<</PageSize[283 420]/ImagingBBox null>>setpagedevice"#;
+            s#^\*ImageableArea A4/A4: .*#&\n*ImageableArea Hagaki/はがき: "0 0 283 420"#;
+            s#^\*PaperDimension A4/A4: .*#&\n*PaperDimension Hagaki/はがき: "283 420"#;
+            s#^\*LanguageEncoding: .*#*LanguageEncoding: UTF-8#' \
+        /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd > "$ppd"
     lpadmin -p PDF -E -v cups-pdf:/ -P "$ppd"
+    rm -f "$ppd"
 fi
 lpadmin -d PDF

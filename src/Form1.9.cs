@@ -779,8 +779,6 @@ namespace bookMark
 			{
 				System.Windows.Forms.MessageBox.Show("ファイル名を入力してください", "警告");
 			}
-			// The dialog is disposed after each use, so later calls work on a disposed component.
-			this.picSaveFileDialog.Dispose();
 		}
 
 		private void プレビューtoolStripMenuItem_Click(object sender, System.EventArgs e)
