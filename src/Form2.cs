@@ -21,15 +21,6 @@ namespace bookMark
             printPreviewControl.InvalidatePreview();
         }
 
-        //閉じるときに印刷先をプリンターに戻す（Mono のプレビューは PrintToFile を立てたままにするため）
-        private void Form2_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            if (printPreviewControl.Document != null)
-            {
-                printPreviewControl.Document.PrinterSettings.PrintToFile = false;
-            }
-        }
-
         //用紙サイズ選択：同じ番号の PaperSize をプレビュー中のドキュメントに設定する
         private void PapSizeComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {

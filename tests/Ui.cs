@@ -94,14 +94,25 @@ static class Ui
     public static bool Same(Color a, Color b, int tol = 24) =>
         a.A > 200 && Math.Abs(a.R - b.R) <= tol && Math.Abs(a.G - b.G) <= tol && Math.Abs(a.B - b.B) <= tol;
 
-    /// <summary>mm で表した範囲の中に色 c の画素がいくつあるか。</summary>
-    public static int Count(Form1 f, float x0, float y0, float x1, float y1, Color c)
+    /// <summary>細い線の画素：色 c が白や透明と混ざった色か。</summary>
+    public static bool Tint(Color a, Color c)
+    {
+        if (a.A < 40) return false;
+        int[] p = { a.R, a.G, a.B }, q = { c.R, c.G, c.B };
+        var hi = Enumerable.Range(0, 3).Where(i => q[i] >= q.Max() - 40).ToArray();
+        var lo = Enumerable.Range(0, 3).Except(hi).ToArray();
+        if (lo.Length == 0) return p.Max() - p.Min() <= 10 && p.Max() < 235;
+        return hi.Min(i => p[i]) - lo.Max(i => p[i]) >= 30;
+    }
+
+    /// <summary>mm で表した範囲の中に色 c の画素（tint なら c を帯びた線の画素）がいくつあるか。</summary>
+    public static int Count(Form1 f, float x0, float y0, float x1, float y1, Color c, bool tint = false)
     {
         var b = Drawn(f);
         int n = 0;
         for (int y = Px(y0); y <= Px(y1); y++)
             for (int x = Px(x0); x <= Px(x1); x++)
-                if (Same(b.GetPixel(x, y), c)) n++;
+                if (tint ? Tint(b.GetPixel(x, y), c) : Same(b.GetPixel(x, y), c)) n++;
         return n;
     }
 
