@@ -14,20 +14,20 @@ public class DrawingJobTests
     static readonly Color White = Color.FromArgb(255, 255, 255);
     static readonly Color Grey = Color.FromArgb(128, 128, 128);
 
-    static void Face(Form1 f, int face) => Ctl<ComboBox>(f, "faceCombo").SelectedIndex = face;
+    static void Face(Form1 f, int face) => Field<ComboBox>(f, "faceCombo").SelectedIndex = face;
 
     [Fact]
     public void StartShowsTheDefaultBookmarkWithTheGrid()
     {
         Run(f =>
         {
-            Assert.Equal(3, Ctl<MenuStrip>(f, "menuStrip").Items.Count);
-            Assert.Equal(4, Ctl<TabControl>(f, "tabControl").TabPages.Count);
+            Assert.Equal(3, Field<MenuStrip>(f, "menuStrip").Items.Count);
+            Assert.Equal(4, Field<TabControl>(f, "tabControl").TabPages.Count);
             Assert.True(Same(At(f, 20, 40), White));
             Assert.True(Same(At(f, 50, 40), White));
             Assert.True(Count(f, 4.5f, 20, 5.5f, 21, Grey, true) > 0);
             Assert.Equal(0, At(f, 90, 100).A);
-            Assert.NotNull(Ctl<PictureBox>(f, "drawShowBox").BackgroundImage);
+            Assert.NotNull(Field<PictureBox>(f, "drawShowBox").BackgroundImage);
         });
     }
 
@@ -37,8 +37,8 @@ public class DrawingJobTests
         Run(f =>
         {
             Assert.Equal(0, At(f, 75, 90).A);
-            Ctl<NumericUpDown>(f, "widthNumeric").Value = 40;
-            Ctl<NumericUpDown>(f, "heightNumeric").Value = 100;
+            Field<NumericUpDown>(f, "widthNumeric").Value = 40;
+            Field<NumericUpDown>(f, "heightNumeric").Value = 100;
             Call(f, "DrawButton_Click");
             Assert.True(Same(At(f, 75, 90), White));
             Assert.True(Count(f, 84.5f, 60, 85.5f, 61, Grey, true) > 0);
@@ -69,7 +69,7 @@ public class DrawingJobTests
             Call(f, "ColorSetButton_Click");
             Call(f, "DrawButton_Click");
             Assert.True(Same(At(f, 20, 40), Color.FromArgb(0, 128, 0)));
-            Ctl<NumericUpDown>(f, "redNumericUpDown").Value = 200;
+            Field<NumericUpDown>(f, "redNumericUpDown").Value = 200;
             Call(f, "DrawButton_Click");
             Assert.True(Same(At(f, 50, 40), Color.FromArgb(200, 128, 0)));
         });
@@ -86,15 +86,15 @@ public class DrawingJobTests
                 using (var g = Graphics.FromImage(b)) { g.Clear(Color.White); g.FillRectangle(Brushes.Black, 24, 0, 24, 48); }
                 b.Save(file, System.Drawing.Imaging.ImageFormat.Png);
             }
-            Ctl<CheckBox>(f, "patternCheckBox").Checked = true;
-            Assert.False(Ctl<CheckBox>(f, "paintCheckBox").Checked);
+            Field<CheckBox>(f, "patternCheckBox").Checked = true;
+            Assert.False(Field<CheckBox>(f, "paintCheckBox").Checked);
             AnswerColor(f, Color.Red);
             Call(f, "PatternColor1SetButton_Click");
             AnswerColor(f, Color.Blue);
             Call(f, "PatternColor2SetButton_Click");
             AnswerFile(f, "patternOpenFileDialog", file);
             Call(f, "PatOpenButton_Click");
-            Assert.Equal(80, Ctl<ListView>(f, "patternListBox3").Items[12].ImageIndex);
+            Assert.Equal(80, Field<ListView>(f, "patternListBox3").Items[12].ImageIndex);
             Assert.Equal(212, f.markData.patternNo);
             Call(f, "DrawButton_Click");
             int red = Count(f, 10, 10, 60, 60, Color.Red), blue = Count(f, 10, 10, 60, 60, Color.Blue);
@@ -108,7 +108,7 @@ public class DrawingJobTests
     {
         Run(f =>
         {
-            Ctl<CheckBox>(f, "gradetionCheckBox").Checked = true;
+            Field<CheckBox>(f, "gradetionCheckBox").Checked = true;
             Call(f, "DrawButton_Click");
             foreach (var half in new[] { 5f, 35f })
             {
@@ -127,13 +127,13 @@ public class DrawingJobTests
         Run(f =>
         {
             Face(f, 1);
-            Ctl<CheckBox>(f, "picDeleteRadioButton").Checked = false;
+            Field<CheckBox>(f, "picDeleteRadioButton").Checked = false;
             AnswerFile(f, "picOpenFileDialog", Image("red.png", Color.Red));
             Call(f, "PictureLoadButton_Click");
             Call(f, "DrawButton_Click");
             Assert.True(Same(At(f, 20, 40), Color.Red));
             Assert.True(Same(At(f, 50, 40), White));
-            Ctl<CheckBox>(f, "picDeleteRadioButton").Checked = true;
+            Field<CheckBox>(f, "picDeleteRadioButton").Checked = true;
             Call(f, "DrawButton_Click");
             Assert.True(Same(At(f, 20, 40), White));
         });
@@ -145,7 +145,7 @@ public class DrawingJobTests
         Run(f =>
         {
             Face(f, 2);
-            Ctl<TextBox>(f, "textBox").Text = "■■■";
+            Field<TextBox>(f, "textBox").Text = "■■■";
             Answer(d => { var fd = Field<FontDialog>(f, "fontDialog"); fd.Font = new Font(FontFamily.GenericSansSerif, 20); fd.Color = Color.Blue; return DialogResult.OK; });
             Call(f, "FontSetButton_Click");
             Call(f, "DrawButton_Click");
@@ -162,17 +162,17 @@ public class DrawingJobTests
             AnswerColor(f, Color.FromArgb(0, 128, 0));
             Call(f, "ColorSetButton_Click");
             Face(f, 1);
-            Ctl<CheckBox>(f, "whiteFrameCheck").Checked = true;
+            Field<CheckBox>(f, "whiteFrameCheck").Checked = true;
             Call(f, "whiteFrameCheck_Click");
-            Ctl<NumericUpDown>(f, "keiCountNumeric").Value = 3;
-            Ctl<ListBox>(f, "lineListBox").SelectedIndex = 0;
+            Field<NumericUpDown>(f, "keiCountNumeric").Value = 3;
+            Field<ListBox>(f, "lineListBox").SelectedIndex = 0;
             AnswerColor(f, Color.Red);
             Call(f, "lineColorButton_Click");
             Call(f, "DrawButton_Click");
             Assert.True(Same(At(f, 20, 20), White));
             Assert.True(Count(f, 15, 27, 25, 28, Color.Red, true) > 10);
             Assert.True(Same(At(f, 50, 20), Color.FromArgb(0, 128, 0)));
-            Ctl<CheckBox>(f, "whiteFrameCheck").Checked = false;
+            Field<CheckBox>(f, "whiteFrameCheck").Checked = false;
             Call(f, "whiteFrameCheck_Click");
             Call(f, "DrawButton_Click");
             Assert.True(Same(At(f, 20, 20), Color.FromArgb(0, 128, 0)));
@@ -184,9 +184,9 @@ public class DrawingJobTests
     {
         Run(f =>
         {
-            var box = Ctl<PictureBox>(f, "drawShowBox");
+            var box = Field<PictureBox>(f, "drawShowBox");
             Call(f, "グリッド線表示ToolStripMenuItem_Click");
-            Assert.False(Ctl<ToolStripMenuItem>(f, "グリッド線表示ToolStripMenuItem").Checked);
+            Assert.False(Field<ToolStripMenuItem>(f, "グリッド線表示ToolStripMenuItem").Checked);
             Assert.Equal(0, ((Bitmap)box.BackgroundImage).GetPixel(Px(90), Px(100)).A);
             Call(f, "グリッド線表示ToolStripMenuItem_Click");
             Assert.Equal(255, ((Bitmap)box.BackgroundImage).GetPixel(Px(90), Px(100)).A);

@@ -27,7 +27,7 @@ public class MenuJobTests
             Call(f, "新規作成ToolStripMenuItem_Click");
             Assert.True(asked);
             Assert.Equal(255, f.markData.colorPanel_R + 0);
-            Assert.Equal(0, f.markData.colorPanel_G + 0 - 255);
+            Assert.Equal(255, f.markData.colorPanel_G + 0);
             Assert.True(Same(At(f, 20, 40), White));
         });
     }

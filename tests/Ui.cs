@@ -83,8 +83,6 @@ static class Ui
     /// <summary>メッセージボックスならその本文、ほかのフォームならタイトル。</summary>
     public static string Text(Form d) => d.GetType().Name == "MessageBoxForm" ? Field<string>(d, "msgbox_text") : d.Text;
 
-    public static T Ctl<T>(Form1 f, string name) => Field<T>(f, name);
-
     public static Bitmap Drawn(Form1 f) => (Bitmap)Field<PictureBox>(f, "drawShowBox").Image;
 
     public static int Px(float mm) => (int)Math.Round((mm + 5) * 100 / 25.4);
