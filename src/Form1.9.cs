@@ -791,7 +791,13 @@ namespace bookMark
 			this.printForm.label10.Text = "縦";
 			this.printDialog.PrinterSettings.Copies = (short)this.printForm.copiesNumericUpDown.Value;
 			this.printForm.printPreviewControl.Document = this.printDocument;
+			// Mono's preview control renders through any status-dialog controller it finds on the
+			// document (the print dialog leaves one for the printer) and keeps its own there
+			// afterwards: clear it for the preview, then give the printer's back.
+			System.Drawing.Printing.PrintController printController = this.printDocument.PrintController;
+			this.printDocument.PrintController = null;
 			System.Windows.Forms.DialogResult dialogResult = this.printForm.ShowDialog();
+			this.printDocument.PrintController = printController;
 			if (dialogResult == System.Windows.Forms.DialogResult.Cancel)
 			{
 				return;

@@ -57,15 +57,35 @@ public class MenuJobTests
         });
     }
 
-    /// <summary>プリンターの代わりの CUPS-PDF が書いた、since 以降の PDF を待つ。</summary>
+    /// <summary>プリンターの代わりの CUPS-PDF が since 以降に書き終えた PDF を待つ。</summary>
     static void AwaitNewPdf(DateTime since)
     {
         var dirs = new[] { Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + "/PDF", "/var/spool/cups-pdf/ANONYMOUS" };
         Func<FileInfo[]> added = () => dirs.Where(Directory.Exists).SelectMany(d => new DirectoryInfo(d).GetFiles("*.pdf"))
-            .Where(p => p.LastWriteTimeUtc >= since && p.Length > 0).ToArray();
+            .Where(p => p.LastWriteTimeUtc >= since && File.ReadAllText(p.FullName).TrimEnd().EndsWith("%%EOF")).ToArray();
         for (int i = 0; i < 60 && added().Length == 0; i++) Thread.Sleep(500);
         Assert.NotEmpty(added());
         Assert.StartsWith("%PDF", File.ReadAllText(added()[0].FullName).Substring(0, 4));
+    }
+
+    /// <summary>印刷ダイアログで OK ボタンを押す（Mono のダイアログはそこで設定をドキュメントに渡す）。</summary>
+    static void AnswerPrint() => Answer(p => { p.AcceptButton.PerformClick(); return DialogResult.None; });
+
+    /// <summary>プレビューが白いページを見せているか。Mono のエラーの箱が出ていれば閉じて false。</summary>
+    static bool ShowsThePage(Form2 preview)
+    {
+        var error = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == "MessageBoxForm");
+        if (error != null)
+        {
+            error.DialogResult = DialogResult.OK;
+            return false;
+        }
+        var c = preview.printPreviewControl;
+        using (var b = new Bitmap(c.Width, c.Height))
+        {
+            c.DrawToBitmap(b, new Rectangle(Point.Empty, b.Size));
+            return Enumerable.Range(0, b.Width).Count(x => Same(b.GetPixel(x, b.Height / 4), White)) > 20;
+        }
     }
 
     [Fact]
@@ -73,21 +93,31 @@ public class MenuJobTests
     {
         Run(f =>
         {
-            Form2 preview = null;
-            bool printAnswered = false;
-            int printed = 0;
-            f.printDocument.PrintPage += (s, e) => { if (printAnswered) printed++; };
-            Answer(d =>
+            var preview = Field<Form2>(f, "printForm");
+            var shown = new System.Collections.Generic.List<bool>();
+            Action<DialogResult> answerPreview = r => Answer(d =>
             {
-                preview = (Form2)d;
-                Answer(p => { printAnswered = true; return DialogResult.OK; });
-                return DialogResult.OK;
+                shown.Add(ShowsThePage(preview));
+                if (r == DialogResult.OK) AnswerPrint();
+                preview.DialogResult = r;
+                return DialogResult.None;
             });
+            var before = DateTime.UtcNow.AddSeconds(-1);
+            answerPreview(DialogResult.OK);
             Call(f, "プレビューtoolStripMenuItem_Click");
             Assert.Same(f.printDocument, preview.printPreviewControl.Document);
             Assert.Equal("はがき", f.printDocument.DefaultPageSettings.PaperSize.PaperName);
             Assert.Equal(preview.comboBox.Items.Count, preview.papSizeComboBox.Items.Count);
-            Assert.Equal(1, printed);
+            AwaitNewPdf(before);
+
+            // 印刷の後のプレビューもページを見せ、キャンセルしたプレビューの後でも「印刷」はプリンターに届く
+            answerPreview(DialogResult.Cancel);
+            Call(f, "プレビューtoolStripMenuItem_Click");
+            before = DateTime.UtcNow;
+            AnswerPrint();
+            Call(f, "印刷ToolStripMenuItem1_Click");
+            AwaitNewPdf(before);
+            Assert.Equal(new[] { true, true }, shown);
         });
     }
 
@@ -97,7 +127,7 @@ public class MenuJobTests
         Run(f =>
         {
             var before = DateTime.UtcNow.AddSeconds(-1);
-            Answer(p => DialogResult.OK);
+            AnswerPrint();
             Call(f, "印刷ToolStripMenuItem1_Click");
             AwaitNewPdf(before);
         });
