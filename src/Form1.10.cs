@@ -44,16 +44,19 @@ namespace bookMark
                 // The radius is capped so the two corner arcs fit across the face with a 10 unit
                 // margin; for example, a face 60 wide allows a radius of at most 25. The cap is
                 // written back to the shared radius control so the UI shows the value actually
-                // drawn.
+                // drawn, only while this face is the one selected (the control's handler stores
+                // into the selected face).
                 if (framerRadius * 2 > (leftAreaData.RU.X - leftAreaData.LU.X - 10))
                 {
                     framerRadius = ((leftAreaData.RU.X - leftAreaData.LU.X - 10) / 2);
-                    rNumericUpDown.Value = (decimal)framerRadius;
+                    if (faceCombo.SelectedIndex == 1)
+                        rNumericUpDown.Value = (decimal)framerRadius;
                 }
                 else if (framerRadius * 2 > (leftAreaData.LD.Y - leftAreaData.LU.Y - 10))
                 {
                     framerRadius = ((leftAreaData.LD.Y - leftAreaData.LU.Y - 10) / 2);
-                    rNumericUpDown.Value = (decimal)framerRadius;
+                    if (faceCombo.SelectedIndex == 1)
+                        rNumericUpDown.Value = (decimal)framerRadius;
                 }
 
                 // The left face allows the frame to be 5 narrower than the face, while the right
@@ -62,14 +65,16 @@ namespace bookMark
                 if (framerWidth > (leftAreaData.RU.X - leftAreaData.LU.X - 5))
                 {
                     framerWidth = leftAreaData.RU.X - leftAreaData.LU.X - 5;
-                    widthNumericUpDown.Value = (decimal)framerWidth;
+                    if (faceCombo.SelectedIndex == 1)
+                        widthNumericUpDown.Value = (decimal)framerWidth;
                 }
-                else if (framerHeight > (leftAreaData.LD.Y - leftAreaData.LU.Y - 2.5f - leftAreaData.framePointF.Y))
+                if (framerHeight > (leftAreaData.LD.Y - leftAreaData.LU.Y - 2.5f - leftAreaData.framePointF.Y))
                 {
                     // The frame may reach down to 2.5 above the bottom edge, counted from its start
                     // offset.
                     framerHeight = (leftAreaData.LD.Y - leftAreaData.LU.Y - 2.5f - leftAreaData.framePointF.Y);
-                    heightNumericUpDown.Value = (decimal)framerHeight;
+                    if (faceCombo.SelectedIndex == 1)
+                        heightNumericUpDown.Value = (decimal)framerHeight;
                 }
 
                 //枠の左上の点
@@ -161,6 +166,7 @@ namespace bookMark
                         endPointF.Y = startPointF.Y;
                         grfx.DrawLine(leftKeiPen, startPointF, endPointF);
                     }
+                    leftKeiPen.Dispose();
                 }
             }
 
@@ -183,12 +189,14 @@ namespace bookMark
                 if (framerRadius * 2 > (rightAreaData.RU.X - rightAreaData.LU.X - 10))
                 {
                     framerRadius = ((rightAreaData.RU.X - rightAreaData.LU.X - 10) / 2);
-                    rNumericUpDown.Value = (decimal)framerRadius;
+                    if (faceCombo.SelectedIndex == 2)
+                        rNumericUpDown.Value = (decimal)framerRadius;
                 }
                 else if (framerRadius * 2 > (rightAreaData.LD.Y - rightAreaData.LU.Y - 10))
                 {
                     framerRadius = ((rightAreaData.LD.Y - rightAreaData.LU.Y - 10) / 2);
-                    rNumericUpDown.Value = (decimal)framerRadius;
+                    if (faceCombo.SelectedIndex == 2)
+                        rNumericUpDown.Value = (decimal)framerRadius;
                 }
 
                 // Here the width margin is 10 and the height cap ignores framePointF.Y, unlike the
@@ -196,12 +204,14 @@ namespace bookMark
                 if (framerWidth > (rightAreaData.RU.X - rightAreaData.LU.X - 10))
                 {
                     framerWidth = rightAreaData.RU.X - rightAreaData.LU.X - 10;
-                    widthNumericUpDown.Value = (decimal)framerWidth;
+                    if (faceCombo.SelectedIndex == 2)
+                        widthNumericUpDown.Value = (decimal)framerWidth;
                 }
-                else if (framerHeight > (rightAreaData.LD.Y - rightAreaData.LU.Y - 10))
+                if (framerHeight > (rightAreaData.LD.Y - rightAreaData.LU.Y - 10))
                 {
                     framerHeight = (rightAreaData.LD.Y - rightAreaData.LU.Y - 10);
-                    heightNumericUpDown.Value = (decimal)framerHeight;
+                    if (faceCombo.SelectedIndex == 2)
+                        heightNumericUpDown.Value = (decimal)framerHeight;
                 }
 
                 //枠の左上の点
@@ -279,6 +289,7 @@ namespace bookMark
                         endPointF.Y = startPointF.Y;
                         grfx.DrawLine(rightKeiPen, startPointF, endPointF);
                     }
+                    rightKeiPen.Dispose();
                 }
             }
 

@@ -33,11 +33,13 @@ namespace bookMark {
             // 四角を描く
             g.FillRectangle(gb, rect);
 
-            // PictureBoxに表示する
+            // PictureBoxに表示する（前の画像は解放する）
+            gradetionpictureBox.Image?.Dispose();
             gradetionpictureBox.Image = bmp;
 
             // リソースを解放する
             g.Dispose();
+            gb.Dispose();
         }
         /// <summary>
         /// Same drawing as the background strip, but for the lettering colours.
@@ -61,11 +63,13 @@ namespace bookMark {
             // 四角を描く
             g.FillRectangle(gb, rect);
 
-            // PictureBoxに表示する
+            // PictureBoxに表示する（前の画像は解放する）
+            strGradetionPictureBox.Image?.Dispose();
             strGradetionPictureBox.Image = bmp;
 
             // リソースを解放する
             g.Dispose();
+            gb.Dispose();
         }
     }
 }

@@ -58,11 +58,15 @@ namespace bookMark {
                     // The bitmap is opened straight from the file and the picture box keeps a
                     // reference to it. While the image is alive, GDI+ can keep the file locked.
                     Bitmap bmp = new Bitmap(allAreaData.PicFileName);
-                    // The file is read even when the picture is disabled; only assigning it to the
-                    // preview box is skipped.
+                    // The file is read even when the picture is disabled; then it is released at
+                    // once instead of being assigned to the preview box.
                     if (picDeleteRadioButton.Checked == false)
                     {
                         leftPictureBox.Image = bmp;
+                    }
+                    else
+                    {
+                        bmp.Dispose();
                     }
                 }
                 else
@@ -251,6 +255,10 @@ namespace bookMark {
                     {
                         rightPictureBox.Image = bmp;
                     }
+                    else
+                    {
+                        bmp.Dispose();
+                    }
                 }
                 else
                 {
@@ -408,6 +416,10 @@ namespace bookMark {
                     if (picDeleteRadioButton.Checked == false)
                     {
                         rightPictureBox.BackgroundImage = bmp;
+                    }
+                    else
+                    {
+                        bmp.Dispose();
                     }
                 }
                 else

@@ -96,9 +96,12 @@ namespace bookMark
             // 3.94 px, whatever the screen DPI was. From here on g.DpiX and g.DpiY therefore read
             // 100, and the margin arithmetic at the end depends on that.
             ee.SetResolution(100f, 100f);
+            drawShowBox.Image?.Dispose(); //前回描画したBitmapを解放する
             drawShowBox.Image = (Image)ee; //PictureBoxに作成したBitmapオブジェクトを渡す
             // From this line g draws into the bitmap, not onto the form. Every later drawing call,
-            // and the DPI read at the end, refers to the bitmap.
+            // and the DPI read at the end, refers to the bitmap. The form's Graphics is released
+            // first.
+            g.Dispose();
             g = Graphics.FromImage(drawShowBox.Image); //作成したBitmapのグラフィックスオブジェクトを表示領域から取得
             g.Clear(clearColor);
             #endregion

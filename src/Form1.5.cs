@@ -129,6 +129,7 @@ namespace bookMark
 				// A quarter turn swaps width and height, so the target bitmap is rebuilt with the
 				// source's height as its width before drawing.
 				bitmap = new Bitmap(bitmap.Height, bitmap.Width);
+				val.Dispose();
 				val = Graphics.FromImage(bitmap);
 				// DrawImage maps the source's upper-left, upper-right and lower-left corners onto
 				// these three points; sending upper-left to bottom-left turns the picture a
@@ -144,6 +145,7 @@ namespace bookMark
 				picRightButton.BackColor = Color.RosyBrown;
 				ArrowPicImg.Image = imageList32.Images[2];
 				bitmap = new Bitmap(bitmap.Height, bitmap.Width);
+				val.Dispose();
 				val = Graphics.FromImage(bitmap);
 				// Upper-left goes to top-right and upper-right to bottom-right, which turns the
 				// picture a quarter turn clockwise.
@@ -159,6 +161,7 @@ namespace bookMark
 				ArrowPicImg.Image = imageList32.Images[3];
 				// A half turn keeps the dimensions, so the copied bitmap is drawn over in place
 				// with its corners mirrored both ways.
+				val.Dispose();
 				val = Graphics.FromImage(bitmap);
 				val.DrawImage(pictureImgBox.Image, new Point[3]
 				{
@@ -175,8 +178,8 @@ namespace bookMark
 			// For 0 and unknown numbers the unrotated copy is shown as it is.
 			pictureImgBox.Image = bitmap;
 			strImgBox.BackgroundImage = bitmap;
-			// Disposes whichever Graphics is current; the one from CreateGraphics is replaced and
-			// not disposed when a rotation case runs.
+			// Disposes whichever Graphics is current; a rotation case disposes the one from
+			// CreateGraphics before replacing it.
 			val.Dispose();
 		}
 

@@ -293,6 +293,7 @@ namespace bookMark
                         {
                             bm1 = new Bitmap((int)sizeFStrInPixels.Width, (int)(sizeFStrInPixels.Height));
                         }
+                        g.Dispose();
                         if (sizeFStrInPixels.Width > strImgBox.Width)
                         {
                             g = Graphics.FromImage(bm1);
@@ -359,12 +360,14 @@ namespace bookMark
                         // resultB becomes 400 × 0.5 = 200.
                         reSize = strImgBox.Height / sizeFStrInPixels.Width;
                         resultB = sizeFStrInPixels.Width * reSize;
+                        g.Dispose();
                         g = Graphics.FromImage(bm1);
                         // When the text is longer than the box is tall, the bitmap is rebuilt at
                         // the scaled length resultB and the drawing is scaled down to match.
                         if (sizeFStrInPixels.Width > strImgBox.Height)
                         {
                             bm1 = new Bitmap((int)sizeFStrInPixels.Height, (int)resultB);
+                            g.Dispose();
                             g = Graphics.FromImage(bm1);
                             // Transforms are applied in reverse order to the drawn points: rotate,
                             // then scale, then move. A -90 rotation turns the text upward into
@@ -426,10 +429,12 @@ namespace bookMark
                         }
                         reSize = strImgBox.Height / sizeFStrInPixels.Width;
                         resultB = sizeFStrInPixels.Width * reSize;
+                        g.Dispose();
                         g = Graphics.FromImage(bm1);
                         if (sizeFStrInPixels.Width > strImgBox.Height)
                         {
                             bm1 = new Bitmap((int)sizeFStrInPixels.Height, (int)resultB);
+                            g.Dispose();
                             g = Graphics.FromImage(bm1);
                             // A +90 rotation sends the text into negative x, so the origin is
                             // moved to the right edge to keep it inside the bitmap.
@@ -487,10 +492,12 @@ namespace bookMark
                         // because the text stays horizontal.
                         reSize = strImgBox.Width / sizeFStrInPixels.Width;
                         resultB = sizeFStrInPixels.Width * reSize;
+                        g.Dispose();
                         g = Graphics.FromImage(bm1);
-                        if (sizeFStrInPixels.Width > strImgBox.Height)
+                        if (sizeFStrInPixels.Width > strImgBox.Width)
                         {
                             bm1 = new Bitmap((int)resultB, (int)sizeFStrInPixels.Height);
+                            g.Dispose();
                             g = Graphics.FromImage(bm1);
                             // A 180-degree rotation sends the text into negative x and negative y,
                             // so the origin is moved to the far corner.
@@ -542,10 +549,14 @@ namespace bookMark
 
 
                 }
-                // The preview box takes the finished bitmap. Only the last Graphics assigned to g
-                // is disposed here.
+                // The preview box takes the finished bitmap. Each Graphics replaced above was
+                // disposed first; the last one and the brushes are disposed here.
                 strImgBox.Image = bm1;
                 g.Dispose();
+                strBrush.Dispose();
+                strFrameBrush.Dispose();
+                strShadowBrush.Dispose();
+                br1.Dispose();
             }
         }
 

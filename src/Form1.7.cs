@@ -442,11 +442,21 @@ namespace bookMark
                     Bitmap bmp = new Bitmap(patternImgBox.Width, patternImgBox.Height);
                     Graphics g = Graphics.FromImage(bmp);
                     g.Clear(Color.Transparent);
+                    g.Dispose();
                     patternImgBox.Image = bmp;
                     patternImgBox.BackgroundImage = bmp;
 
-                    //新しいビットマップデータ作成
-                    Bitmap bmp2 = new Bitmap(patternOpenFileDialog.FileName);
+                    //新しいビットマップデータ作成（画像でないファイルは読み込まない）
+                    Bitmap bmp2;
+                    try
+                    {
+                        bmp2 = new Bitmap(patternOpenFileDialog.FileName);
+                    }
+                    catch (Exception)
+                    {
+                        MessageBox.Show("パターン画像の読み込みに失敗しました", "警告");
+                        return;
+                    }
                     textureImgBox.BackgroundImage = bmp2;
                     textureImgBox.Image = bmp2;
                     markData.patFileName = patternOpenFileDialog.FileName;
@@ -511,6 +521,8 @@ namespace bookMark
                 g.FillRectangle(sb, area);
 
                 pictureImgBox.BackgroundImage = bmp;
+                g.Dispose();
+                sb.Dispose();
 
             }
             else
@@ -755,10 +767,22 @@ namespace bookMark
                         pictureImgBox.BackgroundImage = bmp;
                         strImgBox.BackgroundImage = bmp;
                         g.Dispose();
+                        sb.Dispose();
                     }
 
                     //画像の読込ご"縦横比を保持"や"伸縮させる"を指定する為にPictureboxのサイズ変更にはByte配列が不可
-                    Bitmap bmp2 = new Bitmap(picOpenFileDialog.FileName);
+                    // 画像でないファイルは読み込まない。確かめたビットマップはすぐ解放する（ファイルを掴まない）
+                    Bitmap bmp2;
+                    try
+                    {
+                        bmp2 = new Bitmap(picOpenFileDialog.FileName);
+                    }
+                    catch (Exception)
+                    {
+                        MessageBox.Show("画像の読み込みに失敗しました", "警告");
+                        return;
+                    }
+                    bmp2.Dispose();
 
                     // The size mode follows the ratio checkbox. Zoom keeps the aspect ratio and
                     // StretchImage fills the box.

@@ -979,7 +979,7 @@ namespace bookMark
 					// on exit.
 					dataNoSaved = false;
 				}
-				catch (IOException)
+				catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
 				{
 					System.Windows.Forms.
 						MessageBox.Show("データーの保存に失敗しました", "警告");

@@ -765,15 +765,18 @@ namespace bookMark
 		private void 画像保存toolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			System.Drawing.Bitmap image = new System.Drawing.Bitmap(this.drawShowBox.Image);
-			this.picSaveFileDialog.ShowDialog();
-			// ShowDialog's result is ignored. A cancelled dialog that still holds a previous
-			// FileName saves there again.
-			if (this.picSaveFileDialog.FileName != "")
+			// A cancelled dialog saves nothing, even when it still holds a previous FileName.
+			// Saving an image leaves the unsaved flag as it is: the .bmk design is not written.
+			if (this.picSaveFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK && this.picSaveFileDialog.FileName != "")
 			{
-				image.Save(this.picSaveFileDialog.FileName);
-				// Saving an image clears the unsaved flag even though the .bmk design itself was
-				// not written.
-				this.dataNoSaved = false;
+				try
+				{
+					image.Save(this.picSaveFileDialog.FileName);
+				}
+				catch (System.Exception)
+				{
+					System.Windows.Forms.MessageBox.Show("画像の保存に失敗しました", "警告");
+				}
 			}
 			else
 			{
@@ -851,6 +854,8 @@ namespace bookMark
 			System.Drawing.Brush brush = new System.Drawing.Drawing2D.LinearGradientBrush(rect, this.gradetionColor1Panel.BackColor, this.gradetionColor2Panel.BackColor, mode);
 			System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(image);
 			graphics.FillRectangle(brush, rect);
+			graphics.Dispose();
+			brush.Dispose();
 			this.pictureImgBox.BackgroundImage = image;
 			this.DrawMark();
 		}

@@ -677,9 +677,12 @@ namespace bookMark
             // GridDraw.
             if (!グリッド線表示ToolStripMenuItem.Checked)
             {
+                img.Dispose();
+                drawShowBox.BackgroundImage?.Dispose();
                 drawShowBox.BackgroundImage = img2;
                 return;
             }
+            img2.Dispose();
             Pen pen1 = new Pen(Color.RoyalBlue, 0.1f)
             {
                 DashStyle = System.Drawing.Drawing2D.DashStyle.DashDot
@@ -714,6 +717,7 @@ namespace bookMark
                 }
                 if (i % 10 == 0)
                 {
+                    pen.Dispose();
                     pen = new Pen(Color.LightPink, 0.1f);
                 }
                 g1.DrawLine(pen, i, 0, i, editY);
@@ -721,6 +725,7 @@ namespace bookMark
                 // same colour rule. Its end point img.Width is in millimetres here and reaches
                 // past the edge.
                 g1.DrawLine(pen, 0, j, img.Width, j);
+                pen.Dispose();
                 j++;
             }
             System.Drawing.Printing.PaperSize ps = new System.Drawing.Printing.PaperSize("ハガキ", 100, 148);
@@ -733,8 +738,11 @@ namespace bookMark
             g1.DrawRectangle(pen1, 0, 0, W, H);
             // The unit goes back to pixels before the bitmap is handed to the picture box.
             g1.PageUnit = GraphicsUnit.Pixel;
+            drawShowBox.BackgroundImage?.Dispose();
             drawShowBox.BackgroundImage = img;
             g1.Dispose();
+            pen1.Dispose();
+            brushF.Dispose();
         }
     }
 }

@@ -92,6 +92,14 @@ public class DrawingJobTests
             Call(f, "PatternColor1SetButton_Click");
             AnswerColor(f, Color.Blue);
             Call(f, "PatternColor2SetButton_Click");
+            // 画像でないファイルは警告だけで、模様は変わらない
+            var text = Temp("notimage.png");
+            System.IO.File.WriteAllText(text, "not an image");
+            string warning = null;
+            AnswerFile(f, "patternOpenFileDialog", text, m => warning = m);
+            Call(f, "PatOpenButton_Click");
+            Assert.Contains("パターン画像の読み込みに失敗しました", warning);
+            Assert.NotEqual(212, f.markData.patternNo);
             AnswerFile(f, "patternOpenFileDialog", file);
             Call(f, "PatOpenButton_Click");
             Assert.Equal(80, Field<ListView>(f, "patternListBox3").Items[12].ImageIndex);
@@ -128,6 +136,12 @@ public class DrawingJobTests
         {
             Face(f, 1);
             Field<CheckBox>(f, "picDeleteRadioButton").Checked = false;
+            var text = Temp("notimage.jpg");
+            System.IO.File.WriteAllText(text, "not an image");
+            string warning = null;
+            AnswerFile(f, "picOpenFileDialog", text, m => warning = m);
+            Call(f, "PictureLoadButton_Click");
+            Assert.Contains("画像の読み込みに失敗しました", warning);
             AnswerFile(f, "picOpenFileDialog", Image("red.png", Color.Red));
             Call(f, "PictureLoadButton_Click");
             Call(f, "DrawButton_Click");
@@ -151,6 +165,14 @@ public class DrawingJobTests
             Call(f, "DrawButton_Click");
             // Mono の GDI+ は mm 単位の DrawString の位置を画素として扱うため、位置は見ず色だけを見る
             Assert.True(Count(f, -5, -5, 100, 148, Color.Blue) > 100);
+            // 回転なしの長い文字は strImgBox の幅に合わせて縮めて描く（Mono の文字は少し広がるので、右の三分の一が空くことを見る）
+            Field<TextBox>(f, "textBox").Text = "■■■■■■■■■■";
+            Call(f, "StrRegularButton_Click");
+            var preview = (Bitmap)Field<PictureBox>(f, "strImgBox").Image;
+            Func<int, int, int> blue = (x0, x1) => Enumerable.Range(x0, x1 - x0).Sum(x => Enumerable.Range(0, preview.Height).Count(y => Same(preview.GetPixel(x, y), Color.Blue)));
+            Assert.True(preview.Width > 2 * 96);
+            Assert.True(blue(0, 96) > 50);
+            Assert.Equal(0, blue(preview.Width * 2 / 3, preview.Width));
         });
     }
 
@@ -172,6 +194,16 @@ public class DrawingJobTests
             Assert.True(Same(At(f, 20, 20), White));
             Assert.True(Count(f, 15, 27, 25, 28, Color.Red, true) > 10);
             Assert.True(Same(At(f, 50, 20), Color.FromArgb(0, 128, 0)));
+            // 両面に角丸の白枠：右面の白枠は左面の罫線を塗りつぶさない
+            Field<NumericUpDown>(f, "rNumericUpDown").Value = 3;
+            Face(f, 2);
+            Field<CheckBox>(f, "whiteFrameCheck").Checked = true;
+            Call(f, "whiteFrameCheck_Click");
+            Field<NumericUpDown>(f, "rNumericUpDown").Value = 4;
+            Call(f, "DrawButton_Click");
+            Assert.True(Same(At(f, 50, 20), White));
+            Assert.True(Count(f, 15, 27, 25, 28, Color.Red, true) > 10);
+            Face(f, 1);
             Field<CheckBox>(f, "whiteFrameCheck").Checked = false;
             Call(f, "whiteFrameCheck_Click");
             Call(f, "DrawButton_Click");

@@ -37,12 +37,14 @@ public class MenuJobTests
     {
         Run(f =>
         {
+            Set(f, "dataNoSaved", true);
             string warning = null;
             Answer(d => { Answer(m => { warning = Text(m); return DialogResult.OK; }); return DialogResult.Cancel; });
             Call(f, "画像保存toolStripMenuItem_Click");
             Assert.Contains("ファイル名を入力してください", warning);
             var path = Temp("saved.png");
-            foreach (var p in new[] { path, Temp("saved2.png") })
+            var second = Temp("saved2.png");
+            foreach (var p in new[] { path, second })
             {
                 File.Delete(p);
                 AnswerFile(f, "picSaveFileDialog", p);
@@ -54,6 +56,12 @@ public class MenuJobTests
                     Assert.Equal(At(f, 5, 20).ToArgb(), saved.GetPixel(Px(5), Px(20)).ToArgb());
                 }
             }
+            // 画像を保存しても、しおりのデーターは未保存のまま。取り消せば前のファイル名にも書かない
+            Assert.True(Field<bool>(f, "dataNoSaved"));
+            File.Delete(second);
+            Answer(d => { Answer(m => DialogResult.OK); return DialogResult.Cancel; });
+            Call(f, "画像保存toolStripMenuItem_Click");
+            Assert.False(File.Exists(second));
         });
     }
 

@@ -70,10 +70,14 @@ static class Ui
     public static void AnswerColor(Form1 f, Color c) =>
         Answer(d => { Field<ColorDialog>(f, "colorDialog").Color = c; return DialogResult.OK; });
 
-    /// <summary>ファイルダイアログにファイル名を入れて「開く／保存」を押す（Mono のダイアログが結果を OK にする）。</summary>
-    public static void AnswerFile(Form1 f, string dialog, string path) =>
+    /// <summary>
+    /// ファイルダイアログにファイル名を入れて「開く／保存」を押す（Mono のダイアログが結果を OK にする）。
+    /// warned があれば、その後に出るメッセージボックスの本文を渡して OK で閉じる。
+    /// </summary>
+    public static void AnswerFile(Form1 f, string dialog, string path, Action<string> warned = null) =>
         Answer(d =>
         {
+            if (warned != null) Answer(m => { warned(Text(m)); return DialogResult.OK; });
             var dlg = Field<FileDialog>(f, dialog);
             Field<ComboBox>(dlg, "fileNameComboBox").Text = path;
             Field<Button>(dlg, "openSaveButton").PerformClick();
