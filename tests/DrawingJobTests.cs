@@ -93,12 +93,7 @@ public class DrawingJobTests
             AnswerColor(f, Color.Blue);
             Call(f, "PatternColor2SetButton_Click");
             // 画像でないファイルは警告だけで、模様は変わらない
-            var text = Temp("notimage.png");
-            System.IO.File.WriteAllText(text, "not an image");
-            string warning = null;
-            AnswerFile(f, "patternOpenFileDialog", text, m => warning = m);
-            Call(f, "PatOpenButton_Click");
-            Assert.Contains("パターン画像の読み込みに失敗しました", warning);
+            Assert.Contains("パターン画像の読み込みに失敗しました", PickNotAnImage(f, "patternOpenFileDialog", "PatOpenButton_Click"));
             Assert.NotEqual(212, f.markData.patternNo);
             AnswerFile(f, "patternOpenFileDialog", file);
             Call(f, "PatOpenButton_Click");
@@ -136,12 +131,7 @@ public class DrawingJobTests
         {
             Face(f, 1);
             Field<CheckBox>(f, "picDeleteRadioButton").Checked = false;
-            var text = Temp("notimage.jpg");
-            System.IO.File.WriteAllText(text, "not an image");
-            string warning = null;
-            AnswerFile(f, "picOpenFileDialog", text, m => warning = m);
-            Call(f, "PictureLoadButton_Click");
-            Assert.Contains("画像の読み込みに失敗しました", warning);
+            Assert.Contains("画像の読み込みに失敗しました", PickNotAnImage(f, "picOpenFileDialog", "PictureLoadButton_Click"));
             AnswerFile(f, "picOpenFileDialog", Image("red.png", Color.Red));
             Call(f, "PictureLoadButton_Click");
             Call(f, "DrawButton_Click");

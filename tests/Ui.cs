@@ -84,6 +84,17 @@ static class Ui
             return DialogResult.None;
         });
 
+    /// <summary>画像でないファイルをファイルダイアログで選んで handler を呼び、出た警告の本文を返す。</summary>
+    public static string PickNotAnImage(Form1 f, string dialog, string handler)
+    {
+        var path = Temp("notimage.png");
+        File.WriteAllText(path, "not an image");
+        string warning = null;
+        AnswerFile(f, dialog, path, m => warning = m);
+        Call(f, handler);
+        return warning;
+    }
+
     /// <summary>メッセージボックスならその本文、ほかのフォームならタイトル。</summary>
     public static string Text(Form d) => d.GetType().Name == "MessageBoxForm" ? Field<string>(d, "msgbox_text") : d.Text;
 
