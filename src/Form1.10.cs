@@ -293,9 +293,11 @@ namespace bookMark
                 }
             }
 
-            // Only the path is disposed here; the pens and brush created in this method are left
-            // for finalisation.
+            // The pen, brush, path and matrix created in this method are released here.
+            framePen.Dispose();
+            frameBrush.Dispose();
             gp.Dispose();
+            m.Dispose();
         }
 
         /// <summary>
