@@ -13,7 +13,7 @@ namespace bookMark
 		{
 			// The other two channels are read back from the panel, so the panel colour is the
 			// running state each spinner edits one channel of.
-			Color backColor = Color.FromArgb((int)redNumericUpDown.Value, (int)(colorPanel.BackColor.G), (int)(colorPanel.BackColor.B));
+			Color backColor = Color.FromArgb((int)redNumericUpDown.Value, colorPanel.BackColor.G, colorPanel.BackColor.B);
 			// The byte cast assumes the spinner range stays within 0 to 255.
 			markData.colorPanel_R = (byte)(redNumericUpDown.Value);
 			colorPanel.BackColor = backColor;
@@ -21,14 +21,14 @@ namespace bookMark
 
 		private void GreenNumericUpDown_ValueChanged(object sender, EventArgs e)
 		{
-			Color backColor = Color.FromArgb((int)(colorPanel.BackColor.R), (int)greenNumericUpDown.Value, (int)(colorPanel.BackColor.B));
+			Color backColor = Color.FromArgb(colorPanel.BackColor.R, (int)greenNumericUpDown.Value, colorPanel.BackColor.B);
 			markData.colorPanel_G = (byte)(greenNumericUpDown.Value);
 			colorPanel.BackColor = backColor;
 		}
 
 		private void BlueNumericUpDown_ValueChanged(object sender, EventArgs e)
 		{
-			Color backColor = Color.FromArgb((int)(colorPanel.BackColor.R), (int)(colorPanel.BackColor.G), (int)blueNumericUpDown.Value);
+			Color backColor = Color.FromArgb(colorPanel.BackColor.R, colorPanel.BackColor.G, (int)blueNumericUpDown.Value);
 			markData.colorPanel_B = (byte)(blueNumericUpDown.Value);
 			colorPanel.BackColor = backColor;
 		}

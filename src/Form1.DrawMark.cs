@@ -97,7 +97,7 @@ namespace bookMark
             // 100, and the margin arithmetic at the end depends on that.
             ee.SetResolution(100f, 100f);
             drawShowBox.Image?.Dispose(); //前回描画したBitmapを解放する
-            drawShowBox.Image = (Image)ee; //PictureBoxに作成したBitmapオブジェクトを渡す
+            drawShowBox.Image = ee; //PictureBoxに作成したBitmapオブジェクトを渡す
             // From this line g draws into the bitmap, not onto the form. Every later drawing call,
             // and the DPI read at the end, refers to the bitmap. The form's Graphics is released
             // first.
@@ -225,7 +225,7 @@ namespace bookMark
                 {
                     Transform = new System.Drawing.Drawing2D.Matrix(markData.pattSize, 0, 0, markData.pattSize, 0, 0)
                 };
-                tb.RotateTransform((float)markData.pattRotate);
+                tb.RotateTransform(markData.pattRotate);
                 btb = new SolidBrush(patternColor1Panel.BackColor);
                 // The first pattern colour is painted underneath, so any transparent pixels in the
                 // texture show that colour rather than the background.
@@ -996,11 +996,11 @@ namespace bookMark
                     {
                         // The colour channels are stored as separate numbers and cast to int.
                         // Color.FromArgb throws if any of them is outside 0–255.
-                        Color tColor = Color.FromArgb((int)valueData.TStrColorPanel_R, (int)valueData.TStrColorPanel_G, (int)valueData.TStrColorPanel_B);
-                        Color tGColor1 = Color.FromArgb((int)valueData.TStrGradeColor1Panel_R, (int)valueData.TStrGradeColor1Panel_G, (int)valueData.TStrGradeColor1Panel_B);
-                        Color tGColor2 = Color.FromArgb((int)valueData.TStrGradeColor2Panel_R, (int)valueData.TStrGradeColor2Panel_G, (int)valueData.TStrGradeColor2Panel_B);
-                        Color tFColor = Color.FromArgb((int)valueData.TStrFrameColorPanel_R, (int)valueData.TStrFrameColorPanel_G, (int)valueData.TStrFrameColorPanel_B);
-                        Color tSColor = Color.FromArgb((int)valueData.TStrShadowColorPanel_R, (int)valueData.TStrShadowColorPanel_G, (int)valueData.TStrShadowColorPanel_B);
+                        Color tColor = Color.FromArgb(valueData.TStrColorPanel_R, valueData.TStrColorPanel_G, valueData.TStrColorPanel_B);
+                        Color tGColor1 = Color.FromArgb(valueData.TStrGradeColor1Panel_R, valueData.TStrGradeColor1Panel_G, valueData.TStrGradeColor1Panel_B);
+                        Color tGColor2 = Color.FromArgb(valueData.TStrGradeColor2Panel_R, valueData.TStrGradeColor2Panel_G, valueData.TStrGradeColor2Panel_B);
+                        Color tFColor = Color.FromArgb(valueData.TStrFrameColorPanel_R, valueData.TStrFrameColorPanel_G, valueData.TStrFrameColorPanel_B);
+                        Color tSColor = Color.FromArgb(valueData.TStrShadowColorPanel_R, valueData.TStrShadowColorPanel_G, valueData.TStrShadowColorPanel_B);
                         tb = new SolidBrush(tColor);
                         Brush tSb = new SolidBrush(tSColor);
                         Brush tFb = new SolidBrush(tFColor);
@@ -1083,11 +1083,11 @@ namespace bookMark
                     // the text height and the vertical centring uses the text width.
                     if (valueData.TStrRotate == 2) //回転処理(横書き返転)
                     {
-                        Color tColor = Color.FromArgb((int)valueData.TStrColorPanel_R, (int)valueData.TStrColorPanel_G, (int)valueData.TStrColorPanel_B);
-                        Color tGColor1 = Color.FromArgb((int)valueData.TStrGradeColor1Panel_R, (int)valueData.TStrGradeColor1Panel_G, (int)valueData.TStrGradeColor1Panel_B);
-                        Color tGColor2 = Color.FromArgb((int)valueData.TStrGradeColor2Panel_R, (int)valueData.TStrGradeColor2Panel_G, (int)valueData.TStrGradeColor2Panel_B);
-                        Color tFColor = Color.FromArgb((int)valueData.TStrFrameColorPanel_R, (int)valueData.TStrFrameColorPanel_G, (int)valueData.TStrFrameColorPanel_B);
-                        Color tSColor = Color.FromArgb((int)valueData.TStrShadowColorPanel_R, (int)valueData.TStrShadowColorPanel_G, (int)valueData.TStrShadowColorPanel_B);
+                        Color tColor = Color.FromArgb(valueData.TStrColorPanel_R, valueData.TStrColorPanel_G, valueData.TStrColorPanel_B);
+                        Color tGColor1 = Color.FromArgb(valueData.TStrGradeColor1Panel_R, valueData.TStrGradeColor1Panel_G, valueData.TStrGradeColor1Panel_B);
+                        Color tGColor2 = Color.FromArgb(valueData.TStrGradeColor2Panel_R, valueData.TStrGradeColor2Panel_G, valueData.TStrGradeColor2Panel_B);
+                        Color tFColor = Color.FromArgb(valueData.TStrFrameColorPanel_R, valueData.TStrFrameColorPanel_G, valueData.TStrFrameColorPanel_B);
+                        Color tSColor = Color.FromArgb(valueData.TStrShadowColorPanel_R, valueData.TStrShadowColorPanel_G, valueData.TStrShadowColorPanel_B);
                         tb = new SolidBrush(tColor);
                         Brush tSb = new SolidBrush(tSColor);
                         Brush tFb = new SolidBrush(tFColor);
@@ -1167,11 +1167,11 @@ namespace bookMark
                     // text width vertically.
                     if (valueData.TStrRotate == 1) //回転処理（横書き）
                     {
-                        Color tColor = Color.FromArgb((int)valueData.TStrColorPanel_R, (int)valueData.TStrColorPanel_G, (int)valueData.TStrColorPanel_B);
-                        Color tGColor1 = Color.FromArgb((int)valueData.TStrGradeColor1Panel_R, (int)valueData.TStrGradeColor1Panel_G, (int)valueData.TStrGradeColor1Panel_B);
-                        Color tGColor2 = Color.FromArgb((int)valueData.TStrGradeColor2Panel_R, (int)valueData.TStrGradeColor2Panel_G, (int)valueData.TStrGradeColor2Panel_B);
-                        Color tFColor = Color.FromArgb((int)valueData.TStrFrameColorPanel_R, (int)valueData.TStrFrameColorPanel_G, (int)valueData.TStrFrameColorPanel_B);
-                        Color tSColor = Color.FromArgb((int)valueData.TStrShadowColorPanel_R, (int)valueData.TStrShadowColorPanel_G, (int)valueData.TStrShadowColorPanel_B);
+                        Color tColor = Color.FromArgb(valueData.TStrColorPanel_R, valueData.TStrColorPanel_G, valueData.TStrColorPanel_B);
+                        Color tGColor1 = Color.FromArgb(valueData.TStrGradeColor1Panel_R, valueData.TStrGradeColor1Panel_G, valueData.TStrGradeColor1Panel_B);
+                        Color tGColor2 = Color.FromArgb(valueData.TStrGradeColor2Panel_R, valueData.TStrGradeColor2Panel_G, valueData.TStrGradeColor2Panel_B);
+                        Color tFColor = Color.FromArgb(valueData.TStrFrameColorPanel_R, valueData.TStrFrameColorPanel_G, valueData.TStrFrameColorPanel_B);
+                        Color tSColor = Color.FromArgb(valueData.TStrShadowColorPanel_R, valueData.TStrShadowColorPanel_G, valueData.TStrShadowColorPanel_B);
                         tb = new SolidBrush(tColor);
                         Brush tSb = new SolidBrush(tSColor);
                         Brush tFb = new SolidBrush(tFColor);
@@ -1243,11 +1243,11 @@ namespace bookMark
                     // text width is added horizontally.
                     if (valueData.TStrRotate == 3) //回転処理（横書き返転）
                     {
-                        Color tColor = Color.FromArgb((int)valueData.TStrColorPanel_R, (int)valueData.TStrColorPanel_G, (int)valueData.TStrColorPanel_B);
-                        Color tGColor1 = Color.FromArgb((int)valueData.TStrGradeColor1Panel_R, (int)valueData.TStrGradeColor1Panel_G, (int)valueData.TStrGradeColor1Panel_B);
-                        Color tGColor2 = Color.FromArgb((int)valueData.TStrGradeColor2Panel_R, (int)valueData.TStrGradeColor2Panel_G, (int)valueData.TStrGradeColor2Panel_B);
-                        Color tFColor = Color.FromArgb((int)valueData.TStrFrameColorPanel_R, (int)valueData.TStrFrameColorPanel_G, (int)valueData.TStrFrameColorPanel_B);
-                        Color tSColor = Color.FromArgb((int)valueData.TStrShadowColorPanel_R, (int)valueData.TStrShadowColorPanel_G, (int)valueData.TStrShadowColorPanel_B);
+                        Color tColor = Color.FromArgb(valueData.TStrColorPanel_R, valueData.TStrColorPanel_G, valueData.TStrColorPanel_B);
+                        Color tGColor1 = Color.FromArgb(valueData.TStrGradeColor1Panel_R, valueData.TStrGradeColor1Panel_G, valueData.TStrGradeColor1Panel_B);
+                        Color tGColor2 = Color.FromArgb(valueData.TStrGradeColor2Panel_R, valueData.TStrGradeColor2Panel_G, valueData.TStrGradeColor2Panel_B);
+                        Color tFColor = Color.FromArgb(valueData.TStrFrameColorPanel_R, valueData.TStrFrameColorPanel_G, valueData.TStrFrameColorPanel_B);
+                        Color tSColor = Color.FromArgb(valueData.TStrShadowColorPanel_R, valueData.TStrShadowColorPanel_G, valueData.TStrShadowColorPanel_B);
                         tb = new SolidBrush(tColor);
                         Brush tSb = new SolidBrush(tSColor);
                         Brush tFb = new SolidBrush(tFColor);
@@ -1326,11 +1326,11 @@ namespace bookMark
                     }
                     if (valueData.StrRotate == 0)
                     {
-                        Color color = Color.FromArgb((int)valueData.StrColorPanel_R, (int)valueData.StrColorPanel_G, (int)valueData.StrColorPanel_B);
-                        Color gColor1 = Color.FromArgb((int)valueData.StrGradeColor1Panel_R, (int)valueData.StrGradeColor1Panel_G, (int)valueData.StrGradeColor1Panel_B);
-                        Color gColor2 = Color.FromArgb((int)valueData.StrGradeColor2Panel_R, (int)valueData.StrGradeColor2Panel_G, (int)valueData.StrGradeColor2Panel_B);
-                        Color tFColor = Color.FromArgb((int)valueData.StrFrameColorPanel_R, (int)valueData.StrFrameColorPanel_G, (int)valueData.StrFrameColorPanel_B);
-                        Color tSColor = Color.FromArgb((int)valueData.StrShadowColorPanel_R, (int)valueData.StrShadowColorPanel_G, (int)valueData.StrShadowColorPanel_B);
+                        Color color = Color.FromArgb(valueData.StrColorPanel_R, valueData.StrColorPanel_G, valueData.StrColorPanel_B);
+                        Color gColor1 = Color.FromArgb(valueData.StrGradeColor1Panel_R, valueData.StrGradeColor1Panel_G, valueData.StrGradeColor1Panel_B);
+                        Color gColor2 = Color.FromArgb(valueData.StrGradeColor2Panel_R, valueData.StrGradeColor2Panel_G, valueData.StrGradeColor2Panel_B);
+                        Color tFColor = Color.FromArgb(valueData.StrFrameColorPanel_R, valueData.StrFrameColorPanel_G, valueData.StrFrameColorPanel_B);
+                        Color tSColor = Color.FromArgb(valueData.StrShadowColorPanel_R, valueData.StrShadowColorPanel_G, valueData.StrShadowColorPanel_B);
                         tb = new SolidBrush(color);
                         Brush tSb = new SolidBrush(tSColor);
                         Brush tFb = new SolidBrush(tFColor);
@@ -1398,11 +1398,11 @@ namespace bookMark
                     }
                     if (valueData.StrRotate == 2) //回転処理(横書き返転)
                     {
-                        Color color = Color.FromArgb((int)valueData.StrColorPanel_R, (int)valueData.StrColorPanel_G, (int)valueData.StrColorPanel_B);
-                        Color gColor1 = Color.FromArgb((int)valueData.StrGradeColor1Panel_R, (int)valueData.StrGradeColor1Panel_G, (int)valueData.StrGradeColor1Panel_B);
-                        Color gColor2 = Color.FromArgb((int)valueData.StrGradeColor2Panel_R, (int)valueData.StrGradeColor2Panel_G, (int)valueData.StrGradeColor2Panel_B);
-                        Color tFColor = Color.FromArgb((int)valueData.StrFrameColorPanel_R, (int)valueData.StrFrameColorPanel_G, (int)valueData.StrFrameColorPanel_B);
-                        Color tSColor = Color.FromArgb((int)valueData.StrShadowColorPanel_R, (int)valueData.StrShadowColorPanel_G, (int)valueData.StrShadowColorPanel_B);
+                        Color color = Color.FromArgb(valueData.StrColorPanel_R, valueData.StrColorPanel_G, valueData.StrColorPanel_B);
+                        Color gColor1 = Color.FromArgb(valueData.StrGradeColor1Panel_R, valueData.StrGradeColor1Panel_G, valueData.StrGradeColor1Panel_B);
+                        Color gColor2 = Color.FromArgb(valueData.StrGradeColor2Panel_R, valueData.StrGradeColor2Panel_G, valueData.StrGradeColor2Panel_B);
+                        Color tFColor = Color.FromArgb(valueData.StrFrameColorPanel_R, valueData.StrFrameColorPanel_G, valueData.StrFrameColorPanel_B);
+                        Color tSColor = Color.FromArgb(valueData.StrShadowColorPanel_R, valueData.StrShadowColorPanel_G, valueData.StrShadowColorPanel_B);
                         tb = new SolidBrush(color);
                         Brush tSb = new SolidBrush(tSColor);
                         Brush tFb = new SolidBrush(tFColor);
@@ -1471,11 +1471,11 @@ namespace bookMark
                     }
                     if (valueData.StrRotate == 1) //回転処理（横書き）
                     {
-                        Color color = Color.FromArgb((int)valueData.StrColorPanel_R, (int)valueData.StrColorPanel_G, (int)valueData.StrColorPanel_B);
-                        Color gColor1 = Color.FromArgb((int)valueData.StrGradeColor1Panel_R, (int)valueData.StrGradeColor1Panel_G, (int)valueData.StrGradeColor1Panel_B);
-                        Color gColor2 = Color.FromArgb((int)valueData.StrGradeColor2Panel_R, (int)valueData.StrGradeColor2Panel_G, (int)valueData.StrGradeColor2Panel_B);
-                        Color tFColor = Color.FromArgb((int)valueData.StrFrameColorPanel_R, (int)valueData.StrFrameColorPanel_G, (int)valueData.StrFrameColorPanel_B);
-                        Color tSColor = Color.FromArgb((int)valueData.StrShadowColorPanel_R, (int)valueData.StrShadowColorPanel_G, (int)valueData.StrShadowColorPanel_B);
+                        Color color = Color.FromArgb(valueData.StrColorPanel_R, valueData.StrColorPanel_G, valueData.StrColorPanel_B);
+                        Color gColor1 = Color.FromArgb(valueData.StrGradeColor1Panel_R, valueData.StrGradeColor1Panel_G, valueData.StrGradeColor1Panel_B);
+                        Color gColor2 = Color.FromArgb(valueData.StrGradeColor2Panel_R, valueData.StrGradeColor2Panel_G, valueData.StrGradeColor2Panel_B);
+                        Color tFColor = Color.FromArgb(valueData.StrFrameColorPanel_R, valueData.StrFrameColorPanel_G, valueData.StrFrameColorPanel_B);
+                        Color tSColor = Color.FromArgb(valueData.StrShadowColorPanel_R, valueData.StrShadowColorPanel_G, valueData.StrShadowColorPanel_B);
                         tb = new SolidBrush(color);
                         Brush tSb = new SolidBrush(tSColor);
                         Brush tFb = new SolidBrush(tFColor);
@@ -1544,11 +1544,11 @@ namespace bookMark
                     }
                     if (valueData.StrRotate == 3) //回転処理（横書き返転）
                     {
-                        Color color = Color.FromArgb((int)valueData.StrColorPanel_R, (int)valueData.StrColorPanel_G, (int)valueData.StrColorPanel_B);
-                        Color gColor1 = Color.FromArgb((int)valueData.StrGradeColor1Panel_R, (int)valueData.StrGradeColor1Panel_G, (int)valueData.StrGradeColor1Panel_B);
-                        Color gColor2 = Color.FromArgb((int)valueData.StrGradeColor2Panel_R, (int)valueData.StrGradeColor2Panel_G, (int)valueData.StrGradeColor2Panel_B);
-                        Color tFColor = Color.FromArgb((int)valueData.StrFrameColorPanel_R, (int)valueData.StrFrameColorPanel_G, (int)valueData.StrFrameColorPanel_B);
-                        Color tSColor = Color.FromArgb((int)valueData.StrShadowColorPanel_R, (int)valueData.StrShadowColorPanel_G, (int)valueData.StrShadowColorPanel_B);
+                        Color color = Color.FromArgb(valueData.StrColorPanel_R, valueData.StrColorPanel_G, valueData.StrColorPanel_B);
+                        Color gColor1 = Color.FromArgb(valueData.StrGradeColor1Panel_R, valueData.StrGradeColor1Panel_G, valueData.StrGradeColor1Panel_B);
+                        Color gColor2 = Color.FromArgb(valueData.StrGradeColor2Panel_R, valueData.StrGradeColor2Panel_G, valueData.StrGradeColor2Panel_B);
+                        Color tFColor = Color.FromArgb(valueData.StrFrameColorPanel_R, valueData.StrFrameColorPanel_G, valueData.StrFrameColorPanel_B);
+                        Color tSColor = Color.FromArgb(valueData.StrShadowColorPanel_R, valueData.StrShadowColorPanel_G, valueData.StrShadowColorPanel_B);
                         tb = new SolidBrush(color);
                         Brush tSb = new SolidBrush(tSColor);
                         Brush tFb = new SolidBrush(tFColor);

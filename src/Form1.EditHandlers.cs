@@ -38,9 +38,9 @@ namespace bookMark
                             // shows what was saved and not the dialog's own Color object. Alpha is
                             // always opaque here.
                             textBox.ForeColor = Color.FromArgb(
-                                (int)allAreaData.TStrColorPanel_R,
-                                (int)allAreaData.TStrColorPanel_G,
-                                (int)allAreaData.TStrColorPanel_B
+                                allAreaData.TStrColorPanel_R,
+                                allAreaData.TStrColorPanel_G,
+                                allAreaData.TStrColorPanel_B
                                 );
 
                             strColorPanel.BackColor = textBox.ForeColor;
@@ -62,9 +62,9 @@ namespace bookMark
 
                             FontStyleSet(allAreaData.StrFont.Style);
                             textBox.ForeColor = Color.FromArgb(
-                                (int)allAreaData.StrColorPanel_R,
-                                (int)allAreaData.StrColorPanel_G,
-                                (int)allAreaData.StrColorPanel_B
+                                allAreaData.StrColorPanel_R,
+                                allAreaData.StrColorPanel_G,
+                                allAreaData.StrColorPanel_B
                                 );
 
                             strColorPanel.BackColor = textBox.ForeColor;
@@ -84,9 +84,9 @@ namespace bookMark
 
                             FontStyleSet(leftAreaData.TStrFont.Style);
                             textBox.ForeColor = Color.FromArgb(
-                                (int)leftAreaData.TStrColorPanel_R,
-                                (int)leftAreaData.TStrColorPanel_G,
-                                (int)leftAreaData.TStrColorPanel_B
+                                leftAreaData.TStrColorPanel_R,
+                                leftAreaData.TStrColorPanel_G,
+                                leftAreaData.TStrColorPanel_B
                                 );
 
                             strColorPanel.BackColor = textBox.ForeColor;
@@ -104,9 +104,9 @@ namespace bookMark
 
                             FontStyleSet(leftAreaData.StrFont.Style);
                             textBox.ForeColor = Color.FromArgb(
-                                (int)leftAreaData.StrColorPanel_R,
-                                (int)leftAreaData.StrColorPanel_G,
-                                (int)leftAreaData.StrColorPanel_B
+                                leftAreaData.StrColorPanel_R,
+                                leftAreaData.StrColorPanel_G,
+                                leftAreaData.StrColorPanel_B
                                 );
 
                             strColorPanel.BackColor = textBox.ForeColor;
@@ -126,9 +126,9 @@ namespace bookMark
 
                             FontStyleSet(rightAreaData.TStrFont.Style);
                             textBox.ForeColor = Color.FromArgb(
-                                (int)rightAreaData.TStrColorPanel_R,
-                                (int)rightAreaData.TStrColorPanel_G,
-                                (int)rightAreaData.TStrColorPanel_B
+                                rightAreaData.TStrColorPanel_R,
+                                rightAreaData.TStrColorPanel_G,
+                                rightAreaData.TStrColorPanel_B
                                 );
 
                             strColorPanel.BackColor = textBox.ForeColor;
@@ -146,9 +146,9 @@ namespace bookMark
 
                             FontStyleSet(rightAreaData.StrFont.Style);
                             textBox.ForeColor = Color.FromArgb(
-                                (int)rightAreaData.StrColorPanel_R,
-                                (int)rightAreaData.StrColorPanel_G,
-                                (int)rightAreaData.StrColorPanel_B
+                                rightAreaData.StrColorPanel_R,
+                                rightAreaData.StrColorPanel_G,
+                                rightAreaData.StrColorPanel_B
                                 );
 
                             strColorPanel.BackColor = textBox.ForeColor;

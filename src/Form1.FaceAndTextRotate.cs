@@ -240,11 +240,11 @@ namespace bookMark
                 Graphics g = CreateGraphics();
                 // Color.FromArgb throws ArgumentException if a component is outside 0 to 255, so
                 // the panel values must stay in that range.
-                Color strColor = Color.FromArgb((int)valueData.StrColorPanel_R, (int)valueData.StrColorPanel_G, (int)valueData.StrColorPanel_B);
-                Color strFrameColor = Color.FromArgb((int)valueData.StrFrameColorPanel_R, (int)valueData.StrFrameColorPanel_G, (int)valueData.StrFrameColorPanel_B);
-                Color strShadowColor = Color.FromArgb((int)valueData.StrShadowColorPanel_R, (int)valueData.StrShadowColorPanel_G, (int)valueData.StrShadowColorPanel_B);
-                Color strGradeColor1 = Color.FromArgb((int)valueData.StrGradeColor1Panel_R, (int)valueData.StrGradeColor1Panel_G, (int)valueData.StrGradeColor1Panel_B);
-                Color strGradeColor2 = Color.FromArgb((int)valueData.StrGradeColor2Panel_R, (int)valueData.StrGradeColor2Panel_G, (int)valueData.StrGradeColor2Panel_B);
+                Color strColor = Color.FromArgb(valueData.StrColorPanel_R, valueData.StrColorPanel_G, valueData.StrColorPanel_B);
+                Color strFrameColor = Color.FromArgb(valueData.StrFrameColorPanel_R, valueData.StrFrameColorPanel_G, valueData.StrFrameColorPanel_B);
+                Color strShadowColor = Color.FromArgb(valueData.StrShadowColorPanel_R, valueData.StrShadowColorPanel_G, valueData.StrShadowColorPanel_B);
+                Color strGradeColor1 = Color.FromArgb(valueData.StrGradeColor1Panel_R, valueData.StrGradeColor1Panel_G, valueData.StrGradeColor1Panel_B);
+                Color strGradeColor2 = Color.FromArgb(valueData.StrGradeColor2Panel_R, valueData.StrGradeColor2Panel_G, valueData.StrGradeColor2Panel_B);
                 Brush strBrush = new SolidBrush(strColor);
                 Brush strFrameBrush = new SolidBrush(strFrameColor);
                 Brush strShadowBrush = new SolidBrush(strShadowColor);
@@ -308,7 +308,7 @@ namespace bookMark
                         {
                             // The shadow is drawn at twice StrShadowDot in x and in y. For
                             // example, a dot value of 3 puts it 6 pixels right and 6 down.
-                            g.DrawString(valueData.Str, valueData.StrFont, strShadowBrush, (float)(valueData.StrShadowDot) * 2, (float)(valueData.StrShadowDot) * 2);
+                            g.DrawString(valueData.Str, valueData.StrFont, strShadowBrush, valueData.StrShadowDot * 2, valueData.StrShadowDot * 2);
 
                         }
                         // The outline is made by drawing the text eight times, shifted 0.3 in each
@@ -349,7 +349,7 @@ namespace bookMark
 
                         if (valueData.StrShadowEnabled)
                         {
-                            bm1 = new Bitmap((int)(sizeFStrInPixels.Height + (float)(valueData.StrShadowDot) * 2), (int)(sizeFStrInPixels.Width + (float)(valueData.StrShadowDot) * 2));
+                            bm1 = new Bitmap((int)(sizeFStrInPixels.Height + valueData.StrShadowDot * 2), (int)(sizeFStrInPixels.Width + valueData.StrShadowDot * 2));
                         }
                         else
                         {
@@ -389,7 +389,7 @@ namespace bookMark
                         {
                             // Shadow and outline offsets are given in text space, so under
                             // rotation they turn with the text.
-                            g.DrawString(valueData.Str, valueData.StrFont, strShadowBrush, (float)(valueData.StrShadowDot * 2), (float)(valueData.StrShadowDot * 2));
+                            g.DrawString(valueData.Str, valueData.StrFont, strShadowBrush, valueData.StrShadowDot * 2, valueData.StrShadowDot * 2);
                         }
                         if (valueData.StrFrameEnabled)
                         {
@@ -421,7 +421,7 @@ namespace bookMark
 
                         if (valueData.StrShadowEnabled)
                         {
-                            bm1 = new Bitmap((int)(sizeFStrInPixels.Height + (float)(valueData.StrShadowDot) * 2), (int)(sizeFStrInPixels.Width + (float)(valueData.StrShadowDot) * 2));
+                            bm1 = new Bitmap((int)(sizeFStrInPixels.Height + valueData.StrShadowDot * 2), (int)(sizeFStrInPixels.Width + valueData.StrShadowDot * 2));
                         }
                         else
                         {
@@ -449,7 +449,7 @@ namespace bookMark
 
                         if (valueData.StrShadowEnabled)
                         {
-                            g.DrawString(valueData.Str, valueData.StrFont, strShadowBrush, (float)(valueData.StrShadowDot * 2), (float)(valueData.StrShadowDot) * 2);
+                            g.DrawString(valueData.Str, valueData.StrFont, strShadowBrush, valueData.StrShadowDot * 2, valueData.StrShadowDot * 2);
                         }
                         if (valueData.StrFrameEnabled)
                         {
@@ -482,7 +482,7 @@ namespace bookMark
 
                         if (valueData.StrShadowEnabled)
                         {
-                            bm1 = new Bitmap((int)(sizeFStrInPixels.Width + (float)(valueData.StrShadowDot) * 2), (int)(sizeFStrInPixels.Height + (float)(valueData.StrShadowDot) * 2));
+                            bm1 = new Bitmap((int)(sizeFStrInPixels.Width + valueData.StrShadowDot * 2), (int)(sizeFStrInPixels.Height + valueData.StrShadowDot * 2));
                         }
                         else
                         {
@@ -512,7 +512,7 @@ namespace bookMark
 
                         if (valueData.StrShadowEnabled)
                         {
-                            g.DrawString(valueData.Str, valueData.StrFont, strShadowBrush, (float)(valueData.StrShadowDot * 2), (float)(valueData.StrShadowDot) * 2);
+                            g.DrawString(valueData.Str, valueData.StrFont, strShadowBrush, valueData.StrShadowDot * 2, valueData.StrShadowDot * 2);
                         }
                         if (valueData.StrFrameEnabled)
                         {

@@ -17,10 +17,10 @@ namespace bookMark {
             whiteFrameCheck.Checked = allAreaData.frameEnabled;
             whiteFrameCheck.Enabled = false;
             pointNumericUpDown.Value = (decimal)allAreaData.framePointF.Y;
-            rNumericUpDown.Value = (decimal)allAreaData.frameRadius;
-            widthNumericUpDown.Value = (decimal)allAreaData.frameWidth;
-            heightNumericUpDown.Value = (decimal)allAreaData.frameHeight;
-            keiCountNumeric.Value = (decimal)allAreaData.keiCount;
+            rNumericUpDown.Value = allAreaData.frameRadius;
+            widthNumericUpDown.Value = allAreaData.frameWidth;
+            heightNumericUpDown.Value = allAreaData.frameHeight;
+            keiCountNumeric.Value = allAreaData.keiCount;
             lineListBox.SelectedIndex = allAreaData.keiLine;
             keiColorPanel.BackColor = Color.FromArgb(allAreaData.keiColor_R, allAreaData.keiColor_G, allAreaData.keiColor_B);
             FrameReset();
@@ -211,10 +211,10 @@ namespace bookMark {
             whiteFrameCheck.Checked = leftAreaData.frameEnabled;
             whiteFrameCheck.Enabled = true;
             pointNumericUpDown.Value = (decimal)leftAreaData.framePointF.Y;
-            rNumericUpDown.Value = (decimal)leftAreaData.frameRadius;
-            widthNumericUpDown.Value = (decimal)leftAreaData.frameWidth;
-            heightNumericUpDown.Value = (decimal)leftAreaData.frameHeight;
-            keiCountNumeric.Value = (decimal)leftAreaData.keiCount;
+            rNumericUpDown.Value = leftAreaData.frameRadius;
+            widthNumericUpDown.Value = leftAreaData.frameWidth;
+            heightNumericUpDown.Value = leftAreaData.frameHeight;
+            keiCountNumeric.Value = leftAreaData.keiCount;
             // ListBox.SelectedIndex must be -1 or within the item count, otherwise it throws.
             lineListBox.SelectedIndex = leftAreaData.keiLine;
             keiColorPanel.BackColor = Color.FromArgb(leftAreaData.keiColor_R, leftAreaData.keiColor_G, leftAreaData.keiColor_B);
@@ -372,15 +372,15 @@ namespace bookMark {
             whiteFrameCheck.Checked = rightAreaData.frameEnabled;
             whiteFrameCheck.Enabled = true;
             pointNumericUpDown.Value = (decimal)rightAreaData.framePointF.Y;
-            rNumericUpDown.Value = (decimal)rightAreaData.frameRadius;
-            widthNumericUpDown.Value = (decimal)rightAreaData.frameWidth;
-            heightNumericUpDown.Value = (decimal)rightAreaData.frameHeight;
-            keiCountNumeric.Value = (decimal)rightAreaData.keiCount;
+            rNumericUpDown.Value = rightAreaData.frameRadius;
+            widthNumericUpDown.Value = rightAreaData.frameWidth;
+            heightNumericUpDown.Value = rightAreaData.frameHeight;
+            keiCountNumeric.Value = rightAreaData.keiCount;
             lineListBox.SelectedIndex = rightAreaData.keiLine;
             keiColorPanel.BackColor = Color.FromArgb(rightAreaData.keiColor_R, rightAreaData.keiColor_G, rightAreaData.keiColor_B);
             // These three assignments repeat the ones just above with the same values, so the
             // controls end up in the same state.
-            keiCountNumeric.Value = (decimal)rightAreaData.keiCount;
+            keiCountNumeric.Value = rightAreaData.keiCount;
             lineListBox.SelectedIndex = rightAreaData.keiLine;
             keiColorPanel.BackColor = Color.FromArgb(rightAreaData.keiColor_R, rightAreaData.keiColor_G, rightAreaData.keiColor_B);
             if (rightAreaData.frameEnabled == false)

@@ -353,8 +353,8 @@ namespace bookMark
 				{
 					// Color.FromArgb cannot go out of range here because every component comes
 					// from a byte.
-					this.colorPanel.BackColor = System.Drawing.Color.FromArgb((int)this.markData.colorPanel_R, (int)this.markData.colorPanel_G, (int)this.markData.colorPanel_B);
-					this.lineColorPanel.BackColor = System.Drawing.Color.FromArgb((int)this.markData.lineColorPanel_R, (int)this.markData.lineColorPanel_G, (int)this.markData.lineColorPanel_B);
+					this.colorPanel.BackColor = System.Drawing.Color.FromArgb(this.markData.colorPanel_R, this.markData.colorPanel_G, this.markData.colorPanel_B);
+					this.lineColorPanel.BackColor = System.Drawing.Color.FromArgb(this.markData.lineColorPanel_R, this.markData.lineColorPanel_G, this.markData.lineColorPanel_B);
 				}
 				catch (System.IO.IOException)
 				{
@@ -371,8 +371,8 @@ namespace bookMark
 				}
 				try
 				{
-					this.colorPanel.BackColor = System.Drawing.Color.FromArgb((int)this.markData.colorPanel_R, (int)this.markData.colorPanel_G, (int)this.markData.colorPanel_B);
-					this.bendColorPanel.BackColor = System.Drawing.Color.FromArgb((int)this.markData.bendLineColorPanel_R, (int)this.markData.bendLineColorPanel_G, (int)this.markData.bendLineColorPanel_B);
+					this.colorPanel.BackColor = System.Drawing.Color.FromArgb(this.markData.colorPanel_R, this.markData.colorPanel_G, this.markData.colorPanel_B);
+					this.bendColorPanel.BackColor = System.Drawing.Color.FromArgb(this.markData.bendLineColorPanel_R, this.markData.bendLineColorPanel_G, this.markData.bendLineColorPanel_B);
 				}
 				catch (System.IO.IOException)
 				{
@@ -718,9 +718,9 @@ namespace bookMark
 				for (int j = 0; j < image.Width; j++)
 				{
 					System.Drawing.Color pixel = image.GetPixel(j, i);
-					int r = (int)pixel.R;
-					int g = (int)pixel.G;
-					int b = (int)pixel.B;
+					int r = pixel.R;
+					int g = pixel.G;
+					int b = pixel.B;
 					if ((r > 252 && g > 252) || (r > 252 && b > 252) || (g > 252 && b > 252))
 					{
 						image2.SetPixel(j, i, this.patternColor1Panel.BackColor);
@@ -849,7 +849,7 @@ namespace bookMark
 			this.markData.gradeColor2Panel_G = this.gradetionColor2Panel.BackColor.G;
 			this.markData.gradeColor2Panel_B = this.gradetionColor2Panel.BackColor.B;
 			System.Drawing.Bitmap image = new System.Drawing.Bitmap(this.pictureImgBox.Width, this.pictureImgBox.Height);
-			System.Drawing.RectangleF rect = new System.Drawing.RectangleF(0f, 0f, (float)this.pictureImgBox.Width, (float)this.pictureImgBox.Height);
+			System.Drawing.RectangleF rect = new System.Drawing.RectangleF(0f, 0f, this.pictureImgBox.Width, this.pictureImgBox.Height);
 			System.Drawing.Drawing2D.LinearGradientMode mode = this.GradeModeFromNumber(this.markData.gradeDirection);
 			System.Drawing.Brush brush = new System.Drawing.Drawing2D.LinearGradientBrush(rect, this.gradetionColor1Panel.BackColor, this.gradetionColor2Panel.BackColor, mode);
 			System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(image);
