@@ -1,10 +1,7 @@
 using System.Windows.Forms;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.Drawing.Drawing2D;
-using System.Security.Cryptography;
 using System;
-using System.Xml.Serialization;
 
 
 

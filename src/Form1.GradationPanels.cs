@@ -1,7 +1,5 @@
 using System.Drawing;
-using System.Drawing.Printing;
 using System.Windows.Forms;
-using static System.Windows.Forms.ListBox;
 
 namespace bookMark {
     public partial class Form1 : Form {

@@ -1,10 +1,6 @@
 using System.IO;
 using System.Drawing;
-using System.Linq;
-using System.Security.Cryptography;
 using System.Windows.Forms;
-using System.Drawing.Imaging;
-using System.Drawing.Drawing2D;
 
 namespace bookMark {
     public partial class Form1 : Form {

@@ -1,10 +1,6 @@
 using System;
 using System.Drawing;
-using System.Drawing.Drawing2D;
-using System.Drawing.Imaging;
 using System.IO;
-using System.IO.Ports;
-using System.Resources;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 
