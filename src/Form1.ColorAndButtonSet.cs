@@ -95,7 +95,7 @@ namespace bookMark
 		private void PicRotateButtonSet(int number, Face face)
 		{
 			Bitmap bitmap = new Bitmap(96, 96);
-			Graphics val = CreateGraphics();
+			Graphics g = CreateGraphics();
 			switch (face)
 			{
 			case Face.All:
@@ -127,12 +127,12 @@ namespace bookMark
 				// A quarter turn swaps width and height, so the target bitmap is rebuilt with the
 				// source's height as its width before drawing.
 				bitmap = new Bitmap(bitmap.Height, bitmap.Width);
-				val.Dispose();
-				val = Graphics.FromImage(bitmap);
+				g.Dispose();
+				g = Graphics.FromImage(bitmap);
 				// DrawImage maps the source's upper-left, upper-right and lower-left corners onto
 				// these three points; sending upper-left to bottom-left turns the picture a
 				// quarter turn anticlockwise.
-				val.DrawImage(pictureImgBox.Image, new Point[3]
+				g.DrawImage(pictureImgBox.Image, new Point[3]
 				{
 					new Point(0, bitmap.Height),
 					new Point(0, 0),
@@ -143,11 +143,11 @@ namespace bookMark
 				picRightButton.BackColor = Color.RosyBrown;
 				ArrowPicImg.Image = imageList32.Images[2];
 				bitmap = new Bitmap(bitmap.Height, bitmap.Width);
-				val.Dispose();
-				val = Graphics.FromImage(bitmap);
+				g.Dispose();
+				g = Graphics.FromImage(bitmap);
 				// Upper-left goes to top-right and upper-right to bottom-right, which turns the
 				// picture a quarter turn clockwise.
-				val.DrawImage(pictureImgBox.Image, new Point[3]
+				g.DrawImage(pictureImgBox.Image, new Point[3]
 				{
 					new Point(bitmap.Width, 0),
 					new Point(bitmap.Width, bitmap.Height),
@@ -159,9 +159,9 @@ namespace bookMark
 				ArrowPicImg.Image = imageList32.Images[3];
 				// A half turn keeps the dimensions, so the copied bitmap is drawn over in place
 				// with its corners mirrored both ways.
-				val.Dispose();
-				val = Graphics.FromImage(bitmap);
-				val.DrawImage(pictureImgBox.Image, new Point[3]
+				g.Dispose();
+				g = Graphics.FromImage(bitmap);
+				g.DrawImage(pictureImgBox.Image, new Point[3]
 				{
 					new Point(bitmap.Width, bitmap.Height),
 					new Point(0, bitmap.Height),
@@ -178,7 +178,7 @@ namespace bookMark
 			strImgBox.BackgroundImage = bitmap;
 			// Disposes whichever Graphics is current; a rotation case disposes the one from
 			// CreateGraphics before replacing it.
-			val.Dispose();
+			g.Dispose();
 		}
 
 		private void StrPositionButtonSet(int number, Face face)

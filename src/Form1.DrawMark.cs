@@ -88,13 +88,13 @@ namespace bookMark
             drawShowBox.Height = (int)((mH + 20) * g.DpiY / 25.4f);
 
             GridDraw(); //グリッド描画
-            Bitmap ee = new Bitmap((int)((mW + 20) * g.DpiX / 25.4f), (int)((mH + 20) * g.DpiY / 25.4f), g);
+            Bitmap markBitmap = new Bitmap((int)((mW + 20) * g.DpiX / 25.4f), (int)((mH + 20) * g.DpiY / 25.4f), g);
             // Fixing the bitmap at 100 dpi makes one millimetre of page unit equal 100 / 25.4 ≈
             // 3.94 px, whatever the screen DPI was. From here on g.DpiX and g.DpiY therefore read
             // 100, and the margin arithmetic at the end depends on that.
-            ee.SetResolution(100f, 100f);
+            markBitmap.SetResolution(100f, 100f);
             drawShowBox.Image?.Dispose(); //前回描画したBitmapを解放する
-            drawShowBox.Image = ee; //PictureBoxに作成したBitmapオブジェクトを渡す
+            drawShowBox.Image = markBitmap; //PictureBoxに作成したBitmapオブジェクトを渡す
             // From this line g draws into the bitmap, not onto the form. Every later drawing call,
             // and the DPI read at the end, refers to the bitmap. The form's Graphics is released
             // first.
@@ -1666,14 +1666,14 @@ namespace bookMark
             #endregion
             // The finished drawing is copied into a second bitmap of the same size, shifted by
             // printX and printY millimetres, so the preview shows the print offset.
-            Bitmap printBitmap = new Bitmap(ee.Width, ee.Height);
+            Bitmap printBitmap = new Bitmap(markBitmap.Width, markBitmap.Height);
             printBitmap.SetResolution(100f, 100f);
             Graphics draw = Graphics.FromImage(printBitmap);
             draw.PageUnit = GraphicsUnit.Millimeter; //座標系をmmに変更
             draw.PageScale = 1f;
             // draw uses millimetre units too, so printX and printY are taken as millimetres. The
             // size is given in millimetres as well, since Mono's GDI+ would take the pixel count.
-            draw.DrawImage(ee, printX, printY, ee.Width * 25.4f / ee.HorizontalResolution, ee.Height * 25.4f / ee.VerticalResolution);
+            draw.DrawImage(markBitmap, printX, printY, markBitmap.Width * 25.4f / markBitmap.HorizontalResolution, markBitmap.Height * 25.4f / markBitmap.VerticalResolution);
             drawShowBox.Image = printBitmap;
             // Page margins are measured in hundredths of an inch. Because g is tied to the 100 dpi
             // bitmap, printX * 100 / 25.4 converts mm to those units, so 10 mm becomes 39. The
@@ -1684,7 +1684,7 @@ namespace bookMark
             draw.Dispose();
             // The intermediate bitmap can be released because the preview now shows printBitmap,
             // which holds a copy of its content.
-            ee.Dispose();
+            markBitmap.Dispose();
         }
     }
 }

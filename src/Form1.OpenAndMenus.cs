@@ -103,12 +103,12 @@ namespace bookMark
 						// The font is stored as a family name, a size and four style flags in the
 						// order bold, italic, strikeout, underline. It is rebuilt after the whole
 						// record is read.
-						string familyName = binaryReader.ReadString();
-						float emSize = binaryReader.ReadSingle();
-						bool flag = binaryReader.ReadBoolean();
-						bool flag2 = binaryReader.ReadBoolean();
-						bool flag3 = binaryReader.ReadBoolean();
-						bool flag4 = binaryReader.ReadBoolean();
+						string tFamilyName = binaryReader.ReadString();
+						float tEmSize = binaryReader.ReadSingle();
+						bool tBold = binaryReader.ReadBoolean();
+						bool tItalic = binaryReader.ReadBoolean();
+						bool tStrikeout = binaryReader.ReadBoolean();
+						bool tUnderline = binaryReader.ReadBoolean();
 						this.valueData.TStr = binaryReader.ReadString();
 						this.valueData.TStrPosition = binaryReader.ReadInt32();
 						this.valueData.TDifferencePoint.X = binaryReader.ReadSingle();
@@ -135,12 +135,12 @@ namespace bookMark
 						this.valueData.TStrGradeColor2Panel_B = binaryReader.ReadByte();
 						this.valueData.TStrRotate = binaryReader.ReadInt32();
 						this.valueData.StrEnabled = binaryReader.ReadBoolean();
-						string familyName2 = binaryReader.ReadString();
-						float emSize2 = binaryReader.ReadSingle();
-						bool flag5 = binaryReader.ReadBoolean();
-						bool flag6 = binaryReader.ReadBoolean();
-						bool flag7 = binaryReader.ReadBoolean();
-						bool flag8 = binaryReader.ReadBoolean();
+						string familyName = binaryReader.ReadString();
+						float emSize = binaryReader.ReadSingle();
+						bool bold = binaryReader.ReadBoolean();
+						bool italic = binaryReader.ReadBoolean();
+						bool strikeout = binaryReader.ReadBoolean();
+						bool underline = binaryReader.ReadBoolean();
 						this.valueData.Str = binaryReader.ReadString();
 						this.valueData.StrPosition = binaryReader.ReadInt32();
 						this.valueData.DifferencePoint.X = binaryReader.ReadSingle();
@@ -171,66 +171,66 @@ namespace bookMark
 						// italic and underline branch last.
 						try
 						{
-							this.valueData.TStrFont = new System.Drawing.Font(familyName, emSize);
-							if (flag)
+							this.valueData.TStrFont = new System.Drawing.Font(tFamilyName, tEmSize);
+							if (tBold)
 							{
-								this.valueData.TStrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Bold);
+								this.valueData.TStrFont = new System.Drawing.Font(tFamilyName, tEmSize, System.Drawing.FontStyle.Bold);
 							}
-							if (flag2)
+							if (tItalic)
 							{
-								this.valueData.TStrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Italic);
+								this.valueData.TStrFont = new System.Drawing.Font(tFamilyName, tEmSize, System.Drawing.FontStyle.Italic);
 							}
-							if (flag3)
+							if (tStrikeout)
 							{
-								this.valueData.TStrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Strikeout);
+								this.valueData.TStrFont = new System.Drawing.Font(tFamilyName, tEmSize, System.Drawing.FontStyle.Strikeout);
 							}
-							if (flag4)
+							if (tUnderline)
 							{
-								this.valueData.TStrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Underline);
+								this.valueData.TStrFont = new System.Drawing.Font(tFamilyName, tEmSize, System.Drawing.FontStyle.Underline);
 							}
-							if (flag && flag2)
+							if (tBold && tItalic)
 							{
-								this.valueData.TStrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic);
+								this.valueData.TStrFont = new System.Drawing.Font(tFamilyName, tEmSize, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic);
 							}
-							if (flag && flag3)
+							if (tBold && tStrikeout)
 							{
-								this.valueData.TStrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Strikeout);
+								this.valueData.TStrFont = new System.Drawing.Font(tFamilyName, tEmSize, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Strikeout);
 							}
-							if (flag && flag4)
+							if (tBold && tUnderline)
 							{
-								this.valueData.TStrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline);
+								this.valueData.TStrFont = new System.Drawing.Font(tFamilyName, tEmSize, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline);
 							}
-							if (flag2 && flag3)
+							if (tItalic && tStrikeout)
 							{
-								this.valueData.TStrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Strikeout);
+								this.valueData.TStrFont = new System.Drawing.Font(tFamilyName, tEmSize, System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Strikeout);
 							}
-							if (flag2 && flag4)
+							if (tItalic && tUnderline)
 							{
-								this.valueData.TStrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Underline);
+								this.valueData.TStrFont = new System.Drawing.Font(tFamilyName, tEmSize, System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Underline);
 							}
-							if (flag3 && flag4)
+							if (tStrikeout && tUnderline)
 							{
-								this.valueData.TStrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Strikeout);
+								this.valueData.TStrFont = new System.Drawing.Font(tFamilyName, tEmSize, System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Strikeout);
 							}
-							if (flag && flag2 && flag3)
+							if (tBold && tItalic && tStrikeout)
 							{
-								this.valueData.TStrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Strikeout);
+								this.valueData.TStrFont = new System.Drawing.Font(tFamilyName, tEmSize, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Strikeout);
 							}
-							if (flag && flag2 && flag4)
+							if (tBold && tItalic && tUnderline)
 							{
-								this.valueData.TStrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Underline);
+								this.valueData.TStrFont = new System.Drawing.Font(tFamilyName, tEmSize, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Underline);
 							}
-							if (flag && flag3 && flag4)
+							if (tBold && tStrikeout && tUnderline)
 							{
-								this.valueData.TStrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Strikeout);
+								this.valueData.TStrFont = new System.Drawing.Font(tFamilyName, tEmSize, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Strikeout);
 							}
-							if (flag2 && flag3 && flag4)
+							if (tItalic && tStrikeout && tUnderline)
 							{
-								this.valueData.TStrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Strikeout);
+								this.valueData.TStrFont = new System.Drawing.Font(tFamilyName, tEmSize, System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Strikeout);
 							}
-							if (flag && flag2 && flag3 && flag4)
+							if (tBold && tItalic && tStrikeout && tUnderline)
 							{
-								this.valueData.TStrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Strikeout);
+								this.valueData.TStrFont = new System.Drawing.Font(tFamilyName, tEmSize, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Strikeout);
 							}
 						}
 						catch (System.Exception)
@@ -241,70 +241,69 @@ namespace bookMark
 							this.InitializeData();
 							return;
 						}
-						// This follows the same override order as the first font block, with flag5
-						// to flag8 in the order bold, italic, strikeout, underline.
+						// This follows the same override order as the first font block.
 						try
 						{
-							this.valueData.StrFont = new System.Drawing.Font(familyName2, emSize2);
-							if (flag5)
+							this.valueData.StrFont = new System.Drawing.Font(familyName, emSize);
+							if (bold)
 							{
-								this.valueData.StrFont = new System.Drawing.Font(familyName2, emSize2, System.Drawing.FontStyle.Bold);
+								this.valueData.StrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Bold);
 							}
-							if (flag6)
+							if (italic)
 							{
-								this.valueData.StrFont = new System.Drawing.Font(familyName2, emSize2, System.Drawing.FontStyle.Italic);
+								this.valueData.StrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Italic);
 							}
-							if (flag7)
+							if (strikeout)
 							{
-								this.valueData.StrFont = new System.Drawing.Font(familyName2, emSize2, System.Drawing.FontStyle.Strikeout);
+								this.valueData.StrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Strikeout);
 							}
-							if (flag8)
+							if (underline)
 							{
-								this.valueData.StrFont = new System.Drawing.Font(familyName2, emSize2, System.Drawing.FontStyle.Underline);
+								this.valueData.StrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Underline);
 							}
-							if (flag5 && flag6)
+							if (bold && italic)
 							{
-								this.valueData.StrFont = new System.Drawing.Font(familyName2, emSize2, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic);
+								this.valueData.StrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic);
 							}
-							if (flag5 && flag7)
+							if (bold && strikeout)
 							{
-								this.valueData.StrFont = new System.Drawing.Font(familyName2, emSize2, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Strikeout);
+								this.valueData.StrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Strikeout);
 							}
-							if (flag5 && flag8)
+							if (bold && underline)
 							{
-								this.valueData.StrFont = new System.Drawing.Font(familyName2, emSize2, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline);
+								this.valueData.StrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline);
 							}
-							if (flag6 && flag7)
+							if (italic && strikeout)
 							{
-								this.valueData.StrFont = new System.Drawing.Font(familyName2, emSize2, System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Strikeout);
+								this.valueData.StrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Strikeout);
 							}
-							if (flag6 && flag8)
+							if (italic && underline)
 							{
-								this.valueData.StrFont = new System.Drawing.Font(familyName2, emSize2, System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Underline);
+								this.valueData.StrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Underline);
 							}
-							if (flag7 && flag8)
+							if (strikeout && underline)
 							{
-								this.valueData.StrFont = new System.Drawing.Font(familyName2, emSize2, System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Strikeout);
+								this.valueData.StrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Strikeout);
 							}
-							if (flag5 && flag6 && flag7)
+							if (bold && italic && strikeout)
 							{
-								this.valueData.StrFont = new System.Drawing.Font(familyName2, emSize2, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Strikeout);
+								this.valueData.StrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Strikeout);
 							}
-							if (flag5 && flag6 && flag8)
+							if (bold && italic && underline)
 							{
-								this.valueData.StrFont = new System.Drawing.Font(familyName2, emSize2, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Underline);
+								this.valueData.StrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Underline);
 							}
-							if (flag5 && flag7 && flag8)
+							if (bold && strikeout && underline)
 							{
-								this.valueData.StrFont = new System.Drawing.Font(familyName2, emSize2, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Strikeout);
+								this.valueData.StrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Strikeout);
 							}
-							if (flag6 && flag7 && flag8)
+							if (italic && strikeout && underline)
 							{
-								this.valueData.StrFont = new System.Drawing.Font(familyName2, emSize2, System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Strikeout);
+								this.valueData.StrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Strikeout);
 							}
-							if (flag5 && flag6 && flag7 && flag8)
+							if (bold && italic && strikeout && underline)
 							{
-								this.valueData.StrFont = new System.Drawing.Font(familyName2, emSize2, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Strikeout);
+								this.valueData.StrFont = new System.Drawing.Font(familyName, emSize, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Strikeout);
 							}
 						}
 						catch (System.Exception)
@@ -385,8 +384,7 @@ namespace bookMark
 				{
 					try
 					{
-						System.Drawing.Bitmap image = new System.Drawing.Bitmap(this.allAreaData.PicFileName);
-						this.leftPictureBox.Image = image;
+						this.leftPictureBox.Image = new System.Drawing.Bitmap(this.allAreaData.PicFileName);
 					}
 					catch (System.Exception)
 					{
@@ -398,8 +396,7 @@ namespace bookMark
 				{
 					try
 					{
-						System.Drawing.Bitmap image2 = new System.Drawing.Bitmap(this.leftAreaData.PicFileName);
-						this.rightPictureBox.Image = image2;
+						this.rightPictureBox.Image = new System.Drawing.Bitmap(this.leftAreaData.PicFileName);
 					}
 					catch (System.Exception)
 					{
@@ -413,8 +410,7 @@ namespace bookMark
 				{
 					try
 					{
-						System.Drawing.Bitmap backgroundImage = new System.Drawing.Bitmap(this.rightAreaData.PicFileName);
-						this.rightPictureBox.BackgroundImage = backgroundImage;
+						this.rightPictureBox.BackgroundImage = new System.Drawing.Bitmap(this.rightAreaData.PicFileName);
 					}
 					catch (System.Exception)
 					{
@@ -428,8 +424,7 @@ namespace bookMark
 					// empty string written when none was chosen.
 					if (this.markData.patFileName.Length > 3)
 					{
-						System.Drawing.Bitmap backgroundImage2 = new System.Drawing.Bitmap(this.markData.patFileName);
-						this.imagePatList.Images[80] = backgroundImage2;
+						this.imagePatList.Images[80] = new System.Drawing.Bitmap(this.markData.patFileName);
 					}
 				}
 				catch (System.Exception)
@@ -554,78 +549,78 @@ namespace bookMark
 		/// </summary>
 		public int TrackBarFromPattSize(float pattSize)
 		{
-			int num = 0;
+			int barValue = 0;
 			if (pattSize != 0.4f)
 			{
 				if (pattSize == 0.5f)
 				{
-					num = 1;
+					barValue = 1;
 				}
 				else
 				{
 					if (pattSize == 0.6f)
 					{
-						num = 2;
+						barValue = 2;
 					}
 					else
 					{
 						if (pattSize == 0.7f)
 						{
-							num = 3;
+							barValue = 3;
 						}
 						else
 						{
 							if (pattSize == 0.8f)
 							{
-								num = 4;
+								barValue = 4;
 							}
 							else
 							{
 								if (pattSize == 0.9f)
 								{
-									num = 5;
+									barValue = 5;
 								}
 								else
 								{
 									if (pattSize == 1f)
 									{
-										num = 6;
+										barValue = 6;
 									}
 									else
 									{
 										if (pattSize == 1.1f)
 										{
-											num = 7;
+											barValue = 7;
 										}
 										else
 										{
 											if (pattSize == 1.2f)
 											{
-												num = 8;
+												barValue = 8;
 											}
 											else
 											{
 												if (pattSize == 1.3f)
 												{
-													num = 9;
+													barValue = 9;
 												}
 												else
 												{
 													if (pattSize == 1.4f)
 													{
-														num = 10;
+														barValue = 10;
 													}
 													else
 													{
 														if (pattSize == 1.5f)
 														{
-															num = 11;
+															barValue = 11;
 														}
 														else
 														{
 															if (pattSize == 1.6f)
 															{
-																num = 12;
+																barValue = 12;
 															}
 														}
 													}
@@ -641,10 +636,10 @@ namespace bookMark
 			}
 			else
 			{
-				num = 0;
+				barValue = 0;
 			}
-			this.pattSizeBar.Value = num;
-			return num;
+			this.pattSizeBar.Value = barValue;
+			return barValue;
 		}
 
 		/// <summary>
@@ -709,7 +704,7 @@ namespace bookMark
 			// The first copy is read and the second is written, so the ImageList image itself is
 			// never changed.
 			System.Drawing.Bitmap image = new System.Drawing.Bitmap(this.imagePatList.Images[namber]);
-			System.Drawing.Bitmap image2 = new System.Drawing.Bitmap(image);
+			System.Drawing.Bitmap patternImage = new System.Drawing.Bitmap(image);
 			// GetPixel and SetPixel on every pixel are slow. This is fine for small list images
 			// but scales with image area.
 			for (int i = 0; i < image.Height; i++)
@@ -722,17 +717,17 @@ namespace bookMark
 					int b = pixel.B;
 					if ((r > 252 && g > 252) || (r > 252 && b > 252) || (g > 252 && b > 252))
 					{
-						image2.SetPixel(j, i, this.patternColor1Panel.BackColor);
+						patternImage.SetPixel(j, i, this.patternColor1Panel.BackColor);
 					}
 					else
 					{
-						image2.SetPixel(j, i, this.patternColor2Panel.BackColor);
+						patternImage.SetPixel(j, i, this.patternColor2Panel.BackColor);
 					}
 				}
 			}
-			this.textureImgBox.Image = image2;
-			this.patternImgBox.Image = image2;
-			this.patternImgBox.BackgroundImage = image2;
+			this.textureImgBox.Image = patternImage;
+			this.patternImgBox.Image = patternImage;
+			this.patternImgBox.BackgroundImage = patternImage;
 		}
 
 		private void DownButton_Click(object sender, System.EventArgs e)

@@ -375,33 +375,33 @@ namespace bookMark
 		/// </summary>
 		void ShadowNumeric_ValueChanged(object sender, EventArgs e)
 		{
-			string c = shadowNumeric.Value.ToString();
+			string shadowDotText = shadowNumeric.Value.ToString();
 			if (strComboBox.SelectedIndex == 1) {
 				switch (faceNo) {
 					case Face.All:
-						allAreaData.StrShadowDot = float.Parse(c);
+						allAreaData.StrShadowDot = float.Parse(shadowDotText);
 						break;
 						
 					case Face.Left:
-						leftAreaData.StrShadowDot = float.Parse(c);
+						leftAreaData.StrShadowDot = float.Parse(shadowDotText);
 						break;
 						
 					case Face.Right:
-						rightAreaData.StrShadowDot = float.Parse(c);
+						rightAreaData.StrShadowDot = float.Parse(shadowDotText);
 						break;
 				}
 			} else {
 				switch (faceNo) {
 					case Face.All:
-						allAreaData.TStrShadowDot = float.Parse(c);
+						allAreaData.TStrShadowDot = float.Parse(shadowDotText);
 						break;
 						
 					case Face.Left:
-						leftAreaData.TStrShadowDot = float.Parse(c);
+						leftAreaData.TStrShadowDot = float.Parse(shadowDotText);
 						break;
 						
 					case Face.Right:
-						rightAreaData.TStrShadowDot = float.Parse(c);
+						rightAreaData.TStrShadowDot = float.Parse(shadowDotText);
 						break;
 				}
 			}
