@@ -783,9 +783,9 @@ namespace bookMark
                     }
                     bmp2.Dispose();
 
-                    // The size mode follows the ratio checkbox. Zoom keeps the aspect ratio and
+                    // The size mode follows the ratio radio buttons. Zoom keeps the aspect ratio and
                     // StretchImage fills the box.
-                    if (ratioCheckBox1.Checked)
+                    if (ratioRadioButton1.Checked)
                     {
                         pictureImgBox.SizeMode = PictureBoxSizeMode.Zoom;
                     }
@@ -793,10 +793,10 @@ namespace bookMark
                     {
                         pictureImgBox.SizeMode = PictureBoxSizeMode.StretchImage;
                     }
-                    // Unchecking the delete radio runs its handler. That handler re-enables the
+                    // Unchecking the delete checkbox runs its handler. That handler re-enables the
                     // picture controls and sets PicEnabled for the current face before the switch
                     // below.
-                    picDeleteRadioButton.Checked = false;
+                    picDeleteCheckBox.Checked = false;
 
                     // Each case stores the path and loads a fresh Bitmap from it. Face.Left writes
                     // to rightPictureBox, Face.All writes to leftPictureBox, and Face.Right sets
@@ -838,14 +838,14 @@ namespace bookMark
         }
 
         //"ヘッダ画像"縦横比を保持
-        private void RatioCheckBox1_CheckedChanged(object sender, EventArgs e)
+        private void RatioRadioButton1_CheckedChanged(object sender, EventArgs e)
         {
-            // The two ratio checkboxes act as a pair. Checking one unchecks the other, and
+            // The two ratio radio buttons act as a pair. Checking one unchecks the other, and
             // unchecking one checks the other, so exactly one stays on. The recursion stops
             // because a change is raised only when Checked actually changes.
-            if (ratioCheckBox1.Checked)
+            if (ratioRadioButton1.Checked)
             {
-                ratioCheckBox2.Checked = false;
+                ratioRadioButton2.Checked = false;
                 switch (faceNo)
                 {
                     case Face.All:
@@ -865,18 +865,18 @@ namespace bookMark
             }
             else
             {
-                ratioCheckBox2.Checked = true;
+                ratioRadioButton2.Checked = true;
             }
         }
 
         //"ヘッダ画像"伸縮させる場合
-        private void RatioCheckBox2_CheckedChanged(object sender, EventArgs e)
+        private void RatioRadioButton2_CheckedChanged(object sender, EventArgs e)
         {
-            // This mirrors RatioCheckBox1_CheckedChanged. Stretch mode stores PicRatio as false
+            // This mirrors RatioRadioButton1_CheckedChanged. Stretch mode stores PicRatio as false
             // for the current face.
-            if (ratioCheckBox2.Checked)
+            if (ratioRadioButton2.Checked)
             {
-                ratioCheckBox1.Checked = false;
+                ratioRadioButton1.Checked = false;
                 switch (faceNo)
                 {
                     case Face.All:
@@ -897,7 +897,7 @@ namespace bookMark
             }
             else
             {
-                ratioCheckBox1.Checked = true;
+                ratioRadioButton1.Checked = true;
             }
         }
 
@@ -935,15 +935,15 @@ namespace bookMark
         //==============================================================================================================
         //"ヘッダ画像"削除
         //==============================================================================================================
-        private void PicDeleteRadioButton_CheckedChanged(object sender, EventArgs e)
+        private void PicDeleteCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             // Unchecked means a header picture is in use. The load, ratio and position controls
             // are enabled and PicEnabled is set for the current face.
-            if (picDeleteRadioButton.Checked == false)
+            if (picDeleteCheckBox.Checked == false)
             {
                 pictureLoadButton.Enabled = true;
-                ratioCheckBox1.Enabled = true;
-                ratioCheckBox2.Enabled = true;
+                ratioRadioButton1.Enabled = true;
+                ratioRadioButton2.Enabled = true;
                 groupBox2.Enabled = true;
                 groupBox3.Enabled = true;
 
@@ -984,8 +984,8 @@ namespace bookMark
                 // Checked means the picture is deleted. Only the current face is disabled, and the
                 // other faces' flags are left as they are.
                 pictureLoadButton.Enabled = false;
-                ratioCheckBox1.Enabled = false;
-                ratioCheckBox2.Enabled = false;
+                ratioRadioButton1.Enabled = false;
+                ratioRadioButton2.Enabled = false;
                 groupBox2.Enabled = false;
                 groupBox3.Enabled = false;
 

@@ -30,15 +30,15 @@ namespace bookMark {
             var bm = new System.Drawing.Bitmap(96, 96);
             Graphics g = Graphics.FromImage(bm);
             g.Clear(Color.Transparent);
-            // The delete radio button is the inverse of PicEnabled. The file check further down
-            // reads this button, so it has to be set before the picture is loaded.
+            // The delete checkbox is the inverse of PicEnabled. The file check further down
+            // reads this checkbox, so it has to be set before the picture is loaded.
             if (allAreaData.PicEnabled)
             {
-                picDeleteRadioButton.Checked = false;
+                picDeleteCheckBox.Checked = false;
             }
             else
             {
-                picDeleteRadioButton.Checked = true;
+                picDeleteCheckBox.Checked = true;
             }
             if (allAreaData.PicEnabled == false)
             {
@@ -56,7 +56,7 @@ namespace bookMark {
                     Bitmap bmp = new Bitmap(allAreaData.PicFileName);
                     // The file is read even when the picture is disabled; then it is released at
                     // once instead of being assigned to the preview box.
-                    if (picDeleteRadioButton.Checked == false)
+                    if (picDeleteCheckBox.Checked == false)
                     {
                         leftPictureBox.Image = bmp;
                     }
@@ -79,14 +79,14 @@ namespace bookMark {
             // (aspect preserved); not keeping it selects StretchImage, which fills the box.
             if (!allAreaData.PicRatio)
             {
-                ratioCheckBox1.Checked = false;
-                ratioCheckBox2.Checked = true;
+                ratioRadioButton1.Checked = false;
+                ratioRadioButton2.Checked = true;
                 pictureImgBox.SizeMode = PictureBoxSizeMode.StretchImage;
             }
             else
             {
-                ratioCheckBox1.Checked = true;
-                ratioCheckBox2.Checked = false;
+                ratioRadioButton1.Checked = true;
+                ratioRadioButton2.Checked = false;
                 pictureImgBox.SizeMode = PictureBoxSizeMode.Zoom;
             }
             PicPositionButtonSet(allAreaData.PicPosition, Face.All);
@@ -229,11 +229,11 @@ namespace bookMark {
             g.Clear(Color.Transparent);
             if (leftAreaData.PicEnabled)
             {
-                picDeleteRadioButton.Checked = false;
+                picDeleteCheckBox.Checked = false;
             }
             else
             {
-                picDeleteRadioButton.Checked = true;
+                picDeleteCheckBox.Checked = true;
             }
             if (leftAreaData.PicEnabled == false)
             {
@@ -247,7 +247,7 @@ namespace bookMark {
                 if (File.Exists(leftAreaData.PicFileName))
                 {
                     Bitmap bmp = new Bitmap(leftAreaData.PicFileName);
-                    if (picDeleteRadioButton.Checked == false)
+                    if (picDeleteCheckBox.Checked == false)
                     {
                         rightPictureBox.Image = bmp;
                     }
@@ -268,14 +268,14 @@ namespace bookMark {
 
             if (!leftAreaData.PicRatio)
             {
-                ratioCheckBox1.Checked = false;
-                ratioCheckBox2.Checked = true;
+                ratioRadioButton1.Checked = false;
+                ratioRadioButton2.Checked = true;
                 pictureImgBox.SizeMode = PictureBoxSizeMode.StretchImage;
             }
             else
             {
-                ratioCheckBox1.Checked = true;
-                ratioCheckBox2.Checked = false;
+                ratioRadioButton1.Checked = true;
+                ratioRadioButton2.Checked = false;
                 pictureImgBox.SizeMode = PictureBoxSizeMode.Zoom;
             }
             // Same text-set choice as in the whole-sheet loader: index 1 loads the Str fields,
@@ -392,11 +392,11 @@ namespace bookMark {
             g.Clear(Color.Transparent);
             if (rightAreaData.PicEnabled)
             {
-                picDeleteRadioButton.Checked = false;
+                picDeleteCheckBox.Checked = false;
             }
             else
             {
-                picDeleteRadioButton.Checked = true;
+                picDeleteCheckBox.Checked = true;
             }
             if (rightAreaData.PicEnabled == false)
             {
@@ -409,7 +409,7 @@ namespace bookMark {
                     // The right-face picture is assigned as a BackgroundImage rather than Image,
                     // so it is drawn with the box's BackgroundImageLayout and not its SizeMode.
                     Bitmap bmp = new Bitmap(rightAreaData.PicFileName);
-                    if (picDeleteRadioButton.Checked == false)
+                    if (picDeleteCheckBox.Checked == false)
                     {
                         rightPictureBox.BackgroundImage = bmp;
                     }
@@ -430,14 +430,14 @@ namespace bookMark {
 
             if (!rightAreaData.PicRatio)
             {
-                ratioCheckBox1.Checked = false;
-                ratioCheckBox2.Checked = true;
+                ratioRadioButton1.Checked = false;
+                ratioRadioButton2.Checked = true;
                 pictureImgBox.SizeMode = PictureBoxSizeMode.StretchImage;
             }
             else
             {
-                ratioCheckBox1.Checked = true;
-                ratioCheckBox2.Checked = false;
+                ratioRadioButton1.Checked = true;
+                ratioRadioButton2.Checked = false;
                 pictureImgBox.SizeMode = PictureBoxSizeMode.Zoom;
             }
             if (strComboBox.SelectedIndex == 1)

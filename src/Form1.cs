@@ -108,9 +108,9 @@ namespace bookMark
         private NumericUpDown blueNumericUpDown;
         private NumericUpDown redNumericUpDown;
         private TabPage picTabPage;
-        private RadioButton ratioCheckBox2;
-        private RadioButton ratioCheckBox1;
-        private CheckBox picDeleteRadioButton;
+        private RadioButton ratioRadioButton2;
+        private RadioButton ratioRadioButton1;
+        private CheckBox picDeleteCheckBox;
         private GroupBox groupBox3;
         private Button picDownMovrButton;
         private Button picRightMoveButton;

@@ -130,14 +130,14 @@ public class DrawingJobTests
         Run(f =>
         {
             Face(f, 1);
-            Field<CheckBox>(f, "picDeleteRadioButton").Checked = false;
+            Field<CheckBox>(f, "picDeleteCheckBox").Checked = false;
             Assert.Contains("画像の読み込みに失敗しました", PickNotAnImage(f, "picOpenFileDialog", "PictureLoadButton_Click"));
             AnswerFile(f, "picOpenFileDialog", Image("red.png", Color.Red));
             Call(f, "PictureLoadButton_Click");
             Call(f, "DrawButton_Click");
             Assert.True(Same(At(f, 20, 40), Color.Red));
             Assert.True(Same(At(f, 50, 40), White));
-            Field<CheckBox>(f, "picDeleteRadioButton").Checked = true;
+            Field<CheckBox>(f, "picDeleteCheckBox").Checked = true;
             Call(f, "DrawButton_Click");
             Assert.True(Same(At(f, 20, 40), White));
         });
