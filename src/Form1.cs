@@ -698,7 +698,6 @@ namespace bookMark
             // apart.
             g1.PageUnit = GraphicsUnit.Millimeter;
             g1.PageScale = 1;
-            int j = 0;
             // The loop runs editX times. Lines that fall past the bitmap edge are clipped, so the
             // count only has to be large enough.
             for (int i = 0; i < editX; i++)
@@ -721,18 +720,13 @@ namespace bookMark
                     pen = new Pen(Color.LightPink, 0.1f);
                 }
                 g1.DrawLine(pen, i, 0, i, editY);
-                // The horizontal line uses j, which always equals i, so rows and columns share the
-                // same colour rule. Its end point img.Width is in millimetres here and reaches
-                // past the edge.
-                g1.DrawLine(pen, 0, j, img.Width, j);
+                // The horizontal line uses i too, so rows and columns share the same colour rule.
+                // Its end point img.Width is in millimetres here and reaches past the edge.
+                g1.DrawLine(pen, 0, i, img.Width, i);
                 pen.Dispose();
-                j++;
             }
-            System.Drawing.Printing.PaperSize ps = new System.Drawing.Printing.PaperSize("ハガキ", 100, 148);
             int W = 100;
             int H = 148;
-            System.Drawing.Printing.PrinterSettings settings = new System.Drawing.Printing.PrinterSettings();
-            settings.DefaultPageSettings.PaperSize = ps;
             // The outline marks a 100 x 148 mm area from the top-left corner, drawn with the
             // dash-dot pen.
             g1.DrawRectangle(pen1, 0, 0, W, H);
